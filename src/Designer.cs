@@ -194,7 +194,7 @@ private int     IMAGE_7_4 = 88 ;
 private System.Net.WebClient _WebClient  ;
 
 private rwcRmt rmt ; // remote controller.
-private RwcAudio Audio;
+private rwcAa aa;
 private rwcCtrl rwc;
 private rwc2010mCtrl rwc2010m;
 
@@ -207,12 +207,6 @@ private Boolean gRunning_Script_4_Flag  ;
 private Boolean gRunning_Script_5_Flag  ;
 private Boolean gRunning_Script_6_Flag  ;
 
-/// <summary>
-/// Control.Invoke with this delegate blocks the calling worker until the UI thread has run it. If
-/// the UI thread is at that moment waiting for the same worker, for example in Join, neither side
-/// can move on. BeginInvoke queues the call and does not wait.
-/// </summary>
-private delegate void SetTextDelegate  ( string text ) ;  //definition of  delegate  function for appending text to textbox  of other thread.
 /// <summary>
 /// Null until assigned. Invoking it while unassigned throws NullReferenceException on the calling
 /// thread.

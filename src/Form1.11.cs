@@ -148,7 +148,7 @@ namespace LORDENIA
                 ftp_down_thr = new Thread(new ThreadStart(dl_files_ftp_2_pc_thrd));
                 ftp_down_thr.Start();
             }
-            else if (gFdownMode == FDOWN_MODE_PC_2_RWC)
+            else if (gFdownMode == FDOWN_MODE_PC_2_DORRIBEX)
             {
                 disable_form();
                 gGoFtpFdown_flag = 1;
@@ -176,7 +176,7 @@ namespace LORDENIA
                 BT_START_STREAM.Text = "START";
                 PRG_REQ_BAR.Style = ProgressBarStyle.Blocks;
                 rwc.Dlg_SetPrgBar(PRG_REQ_BAR, 0);
-                BT_START_STREAM.Image = RWC2010x_App.Properties.Resources.run_s3;
+                BT_START_STREAM.Image = MelvaTia.Properties.Resources.run_s3;
                 disable_form();
             }
             else
@@ -298,7 +298,7 @@ namespace LORDENIA
                 gDnIndex = 0;
                 rmt.g_bDownThreadAlive = true;
                 PRG_REQ_BAR.Style = ProgressBarStyle.Marquee;
-                BT_START_STREAM.Image = RWC2010x_App.Properties.Resources.stop_s3;
+                BT_START_STREAM.Image = MelvaTia.Properties.Resources.stop_s3;
                 file_down_thr = new Thread(new ThreadStart(dl_files_pc_2_rwc_thrd));
                 file_down_thr.Start();
             }

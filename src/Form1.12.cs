@@ -166,7 +166,7 @@ namespace LORDENIA
 
                         // Deletion runs on its own thread so the form keeps responding while files
                         // are removed from the device.
-                        fdel_thr = new Thread(del_rwc_files_thr);
+                        fdel_thr = new Thread(del_dorribex_files_thr);
                         fdel_thr.Start();
                     }
                 }

@@ -28,18 +28,18 @@ namespace LORDENIA
 
             if (RB_ETI.Checked == true)
             {
-                dorribex.Dlg_SetTabp(TAB_FM_AM, TABP_ETI_PARAM);
+                rwc.Dlg_SetTabp(TAB_FM_AM, TABP_ETI_PARAM);
 
                 // A sync flag of 0 means the panel is the source and its values are sent. Any
                 // other value means the unit is the source, and its frequency and power are read
                 // back instead.
-                if (gDORRIBEX2010_SYNC_Flag == 0)
+                if (gRWC2010_SYNC_Flag == 0)
                 {
                     // The mode is sent before frequency and power so that those two settings apply
                     // to the new mode.
                     rmt.query_remote_cmd(String.Format("CONF:SETUP:TESTER_MODE ETI"));
-                    rmt.query_remote_cmd(String.Format("CONF:SETUP:FREQUENCY {0}", dorribex.Dlg_GetNumVal(NUM_FREQ)));
-                    rmt.query_remote_cmd(String.Format("CONF:SETUP:POWER {0}", dorribex.Dlg_GetNumVal(NUM_POW)));
+                    rmt.query_remote_cmd(String.Format("CONF:SETUP:FREQUENCY {0}", rwc.Dlg_GetNumVal(NUM_FREQ)));
+                    rmt.query_remote_cmd(String.Format("CONF:SETUP:POWER {0}", rwc.Dlg_GetNumVal(NUM_POW)));
                 }
                 else
                 {
@@ -51,13 +51,13 @@ namespace LORDENIA
             }
             else if (RB_MDI.Checked == true)
             {
-                dorribex.Dlg_SetTabp(TAB_FM_AM, TABP_MDI_PARAM);
+                rwc.Dlg_SetTabp(TAB_FM_AM, TABP_MDI_PARAM);
 
-                if (gDORRIBEX2010_SYNC_Flag == 0)
+                if (gRWC2010_SYNC_Flag == 0)
                 {
                     rmt.query_remote_cmd(String.Format("CONF:SETUP:TESTER_MODE MDI"));
-                    rmt.query_remote_cmd(String.Format("CONF:SETUP:FREQUENCY {0}", dorribex.Dlg_GetNumVal(NUM_MDI_FREQ)));
-                    rmt.query_remote_cmd(String.Format("CONF:SETUP:POWER {0}", dorribex.Dlg_GetNumVal(NUM_MDI_POW)));
+                    rmt.query_remote_cmd(String.Format("CONF:SETUP:FREQUENCY {0}", rwc.Dlg_GetNumVal(NUM_MDI_FREQ)));
+                    rmt.query_remote_cmd(String.Format("CONF:SETUP:POWER {0}", rwc.Dlg_GetNumVal(NUM_MDI_POW)));
                 }
                 else
                 {
@@ -69,22 +69,22 @@ namespace LORDENIA
             }
             else if (RB_AM.Checked == true)
             {
-                dorribex.Dlg_SetTabp(TAB_FM_AM, TABP_AM);
+                rwc.Dlg_SetTabp(TAB_FM_AM, TABP_AM);
 
-                if (gDORRIBEX2010_SYNC_Flag == 0)
+                if (gRWC2010_SYNC_Flag == 0)
                 {
                     rmt.query_remote_cmd(String.Format("CONF:SETUP:TESTER_MODE AM"));
                 }
 
-                if (gDORRIBEX2010_SYNC_Flag == 0)
+                if (gRWC2010_SYNC_Flag == 0)
                 {
                     rmt.query_remote_cmd(String.Format("CONF:SETUP:POWER {0}", NUM_AM1_POW.Value));
                     // The AM frequency field is divided by 1000 before sending, e.g. 1026 becomes
                     // 1.026. No other mode scales its frequency.
-                    rmt.query_remote_cmd(String.Format("CONF:SETUP:FREQUENCY {0}", ((double)dorribex.Dlg_GetNumVal(NUM_AM1_FREQ) / 1000)));
+                    rmt.query_remote_cmd(String.Format("CONF:SETUP:FREQUENCY {0}", ((double)rwc.Dlg_GetNumVal(NUM_AM1_FREQ) / 1000)));
                     // AM sends power before frequency, which is the reverse of the ETI and MDI
                     // order.
-                    rmt.query_remote_cmd(String.Format("CONF:ANALOG:AM:AM_INDEX {0}", dorribex.Dlg_GetNumVal(NUM_AM1_INDEX)));
+                    rmt.query_remote_cmd(String.Format("CONF:ANALOG:AM:AM_INDEX {0}", rwc.Dlg_GetNumVal(NUM_AM1_INDEX)));
                 }
                 else
                 {
@@ -94,9 +94,9 @@ namespace LORDENIA
             }
             else if (RB_FM.Checked == true)
             {
-                dorribex.Dlg_SetTabp(TAB_FM_AM, TABP_FM);
+                rwc.Dlg_SetTabp(TAB_FM_AM, TABP_FM);
 
-                if (gDORRIBEX2010_SYNC_Flag == 0)
+                if (gRWC2010_SYNC_Flag == 0)
                 {
                     rmt.query_remote_cmd(String.Format("CONF:SETUP:TESTER_MODE FM"));
                 }
@@ -105,10 +105,10 @@ namespace LORDENIA
                 // The send is not gated on the sync flag here.
                 send_fm_audio_cmd();
 
-                if (gDORRIBEX2010_SYNC_Flag == 0)
+                if (gRWC2010_SYNC_Flag == 0)
                 {
-                    rmt.query_remote_cmd(String.Format("CONF:SETUP:POWER {0}", dorribex.Dlg_GetNumVal(NUM_FM1_POW)));
-                    rmt.query_remote_cmd(String.Format("CONF:SETUP:FREQUENCY {0}", dorribex.Dlg_GetNumVal(NUM_FM1_FREQ)));
+                    rmt.query_remote_cmd(String.Format("CONF:SETUP:POWER {0}", rwc.Dlg_GetNumVal(NUM_FM1_POW)));
+                    rmt.query_remote_cmd(String.Format("CONF:SETUP:FREQUENCY {0}", rwc.Dlg_GetNumVal(NUM_FM1_FREQ)));
                 }
                 else
                 {
@@ -165,8 +165,8 @@ namespace LORDENIA
         {
             if (RB_RDS1_FILE.Checked == true)
             {
-                dorribex.Dlg_Visible(GRB_RDS1_FILE, true);
-                if (gDORRIBEX2010_SYNC_Flag == 0)
+                rwc.Dlg_Visible(GRB_RDS1_FILE, true);
+                if (gRWC2010_SYNC_Flag == 0)
                 {
                     rmt.query_remote_cmd(String.Format("CONF:ANALOG:RDS:RDS_MODE FILE"));
                 }
@@ -177,9 +177,9 @@ namespace LORDENIA
             if (RB_RDS1_NONE.Checked == true)
             {
 
-                dorribex.Dlg_Visible(GRB_RDS1_FILE, false);
+                rwc.Dlg_Visible(GRB_RDS1_FILE, false);
 
-                if (gDORRIBEX2010_SYNC_Flag == 0)
+                if (gRWC2010_SYNC_Flag == 0)
                 {
                     rmt.query_remote_cmd(String.Format("CONF:ANALOG:RDS:RDS_MODE OFF"));
                 }
@@ -192,7 +192,7 @@ namespace LORDENIA
         void send_am_audio_cmd(int ch_idx)
         {
             // While synced from the unit, nothing is pushed back.
-            if (gDORRIBEX2010_SYNC_Flag == 1)
+            if (gRWC2010_SYNC_Flag == 1)
             {
                 return;
             }
@@ -213,12 +213,12 @@ namespace LORDENIA
             {
                 myContents = CB_AM1_CONTENT_TYPE.Text;
                 mycb = CB_AM1_CNTS;
-                myFreq = dorribex.Dlg_GetNumVal(NUM_AM1_MONO_FREQ).ToString();
+                myFreq = rwc.Dlg_GetNumVal(NUM_AM1_MONO_FREQ).ToString();
                 myFile = CB_AM1_CNTS.Text;
                 mySwpStart = NUM_AM1_SWP_START_F.Text;
                 mySwpStop = NUM_AM1_SWP_STOP_F.Text;
                 mySwpTime = NUM_AM1_SWP_TIME.Text;
-                myIndex = dorribex.Dlg_GetNumVal(NUM_AM1_INDEX).ToString();
+                myIndex = rwc.Dlg_GetNumVal(NUM_AM1_INDEX).ToString();
             }
 
             {
@@ -227,11 +227,11 @@ namespace LORDENIA
                 // selects.
                 rmt.query_remote_cmd(String.Format("{0} {1}", rmt.CMD_2010M_AM_CONF_INDEX, myIndex));
                 rmt.query_remote_cmd(String.Format("{0} {1}", rmt.CMD_2010M_AM_CONF_AUDIO_SOURCE, myContents));
-                if (dorribex.Dlg_GetVis(GRB_AM1_MONO_PARAMS))
+                if (rwc.Dlg_GetVis(GRB_AM1_MONO_PARAMS))
                 {
                     rmt.query_remote_cmd(String.Format("{0} {1}", rmt.CMD_2010M_AM_CONF_MONO_FREQ, myFreq));
                 }
-                if (dorribex.Dlg_GetVis(GRB_AM1_FILE_PARAMS))
+                if (rwc.Dlg_GetVis(GRB_AM1_FILE_PARAMS))
                 {
                     // The file is sent only when the list has more than one entry and the text is
                     // not the "Manage files..." entry.
@@ -240,7 +240,7 @@ namespace LORDENIA
                         send_cmd_am_wave_fname(CB_AM1_CNTS);
                     }
                 }
-                if (dorribex.Dlg_GetVis(GRB_AM1_SWEEP_PARAMS))
+                if (rwc.Dlg_GetVis(GRB_AM1_SWEEP_PARAMS))
                 {
                     rmt.query_remote_cmd(String.Format("{0} {1}", rmt.CMD_2010M_AM_CONF_SWP_START, mySwpStart));
                     rmt.query_remote_cmd(String.Format("{0} {1}", rmt.CMD_2010M_AM_CONF_SWP_STOP, mySwpStop));
@@ -366,21 +366,21 @@ namespace LORDENIA
                 // group. Text holding none of them leaves visibility as it was.
                 if (CB_AM1_CONTENT_TYPE.Text.Contains("MONO"))  // Mono
                 {
-                    dorribex.Dlg_Visible(GRB_AM1_MONO_PARAMS, true);
-                    dorribex.Dlg_Visible(GRB_AM1_FILE_PARAMS, false);
-                    dorribex.Dlg_Visible(GRB_AM1_SWEEP_PARAMS, false);
+                    rwc.Dlg_Visible(GRB_AM1_MONO_PARAMS, true);
+                    rwc.Dlg_Visible(GRB_AM1_FILE_PARAMS, false);
+                    rwc.Dlg_Visible(GRB_AM1_SWEEP_PARAMS, false);
                 }
                 else if (CB_AM1_CONTENT_TYPE.Text.Contains("WAVE"))
                 {
-                    dorribex.Dlg_Visible(GRB_AM1_MONO_PARAMS, false);
-                    dorribex.Dlg_Visible(GRB_AM1_FILE_PARAMS, true);
-                    dorribex.Dlg_Visible(GRB_AM1_SWEEP_PARAMS, false);
+                    rwc.Dlg_Visible(GRB_AM1_MONO_PARAMS, false);
+                    rwc.Dlg_Visible(GRB_AM1_FILE_PARAMS, true);
+                    rwc.Dlg_Visible(GRB_AM1_SWEEP_PARAMS, false);
                 }
                 else if (CB_AM1_CONTENT_TYPE.Text.Contains("SWEEP"))
                 {
-                    dorribex.Dlg_Visible(GRB_AM1_MONO_PARAMS, false);
-                    dorribex.Dlg_Visible(GRB_AM1_FILE_PARAMS, false);
-                    dorribex.Dlg_Visible(GRB_AM1_SWEEP_PARAMS, true);
+                    rwc.Dlg_Visible(GRB_AM1_MONO_PARAMS, false);
+                    rwc.Dlg_Visible(GRB_AM1_FILE_PARAMS, false);
+                    rwc.Dlg_Visible(GRB_AM1_SWEEP_PARAMS, true);
                 }
             }
 
@@ -581,7 +581,7 @@ namespace LORDENIA
                                     try
                                     {
                                         myDebug_msg(" >> requesting aa data");
-                                        rmt.dorribexSock1.SendTo(cmddata, sz, SocketFlags.None, rmt.RemoteIpEndPoint1);
+                                        rmt.rwcSock1.SendTo(cmddata, sz, SocketFlags.None, rmt.RemoteIpEndPoint1);
                                     }
                                     catch (Exception ex)
                                     {
@@ -611,7 +611,7 @@ namespace LORDENIA
                                                     {
                                                         System.Threading.Thread.Sleep(10);
                                                     }
-                                                    wSize = rmt.dorribexSock1.Receive(rxData2);
+                                                    wSize = rmt.rwcSock1.Receive(rxData2);
                                                     myDebug_msg(" >> receivings aa data (trying cnt=" + (6 - retry_cnt).ToString() + " ,rxleng=" + wSize.ToString() + "\n");
                                                     if (wSize != 0)
                                                     {
@@ -994,7 +994,7 @@ namespace LORDENIA
 
 
             aa.gAdo_buf_idx = 0;
-            dorribex.Dlg_SetColor(BT_ADO_START, Color.LightYellow);
+            rwc.Dlg_SetColor(BT_ADO_START, Color.LightYellow);
             timer_get_wave.Enabled = true;
             rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_CONF_EN + "YES");
 
@@ -1004,7 +1004,7 @@ namespace LORDENIA
         private void make_aa_off()
         {
             aa.gAa_started = 0;
-            dorribex.Dlg_SetColor(BT_ADO_START, System.Drawing.Color.Orange);
+            rwc.Dlg_SetColor(BT_ADO_START, System.Drawing.Color.Orange);
             timer_get_wave.Enabled = false;
             rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_CONF_EN + "NO");
             set_aa_stat_color();
@@ -1015,7 +1015,7 @@ namespace LORDENIA
         /// </summary>
         private void myDebug_msg(string msg)
         {
-            if (dorribex.Dlg_GetVis(RTB_DEBUG) == false)
+            if (rwc.Dlg_GetVis(RTB_DEBUG) == false)
             {
                 return;
             }
@@ -1074,7 +1074,7 @@ namespace LORDENIA
             }
             else
             {
-                if (dorribex.Dlg_GetVis(RTB_DEBUG))
+                if (rwc.Dlg_GetVis(RTB_DEBUG))
                   SetText(RTB_DEBUG, Color.Red, "flag_wave_updated==false\n");
                 aa.gflag_proc_wave = 0;
             }
@@ -1091,29 +1091,29 @@ namespace LORDENIA
         {
             if (LB_ETI_PLAY_ON.Text.Contains("OFF"))
             {
-                dorribex.gTxCH1_EN = 1;
+                rwc.gTxCH1_EN = 1;
                 LB_ETI_PLAY_ON.Text = "ON";
-                dorribex.Dlg_SetBkImg(BT_ETI_PLAY_START, func_aa_on_icon);
+                rwc.Dlg_SetBkImg(BT_ETI_PLAY_START, func_aa_on_icon);
             }
             else
             {
-                dorribex.gTxCH1_EN = 0;
+                rwc.gTxCH1_EN = 0;
                 LB_ETI_PLAY_ON.Text = "OFF";
-                dorribex.Dlg_SetBkImg(BT_ETI_PLAY_START, func_off_icon);
+                rwc.Dlg_SetBkImg(BT_ETI_PLAY_START, func_off_icon);
             }
 
         }
 
         private void BT_M5_Click(object sender, EventArgs e)
         {
-            // Units whose form title contains DORRIBEX2010C get the MENU key instead of M5.
-            if (this.Text.Contains("DORRIBEX2010C"))
+            // Units whose form title contains RWC2010C get the MENU key instead of M5.
+            if (this.Text.Contains("RWC2010C"))
             {
-                rmt.query_remote_cmd(rmt.dorribexSock1, "KEY:MENU\n");
+                rmt.query_remote_cmd(rmt.rwcSock1, "KEY:MENU\n");
             }
             else
             {
-                rmt.query_remote_cmd(rmt.dorribexSock1, "KEY:M5\n");
+                rmt.query_remote_cmd(rmt.rwcSock1, "KEY:M5\n");
             }
             if (CB_MODEL.Text.Contains("2010B"))
             {
@@ -1125,12 +1125,12 @@ namespace LORDENIA
 
         private void BT_FREQ_Click(object sender, EventArgs e)
         {
-            rmt.query_remote_cmd(rmt.dorribexSock1, "KEY:FREQ\n");
+            rmt.query_remote_cmd(rmt.rwcSock1, "KEY:FREQ\n");
             if (LB_EQP_1.Text.Contains("2010B"))
             {
                 // 2010B units are asked for their key mode after the key press, so the screen mode
                 // follows the unit.
-                rmt.gScrMode = rmt.query_remote_int(rmt.dorribexSock1, "READ:KEY_MODE?\n");
+                rmt.gScrMode = rmt.query_remote_int(rmt.rwcSock1, "READ:KEY_MODE?\n");
             }
             show_screen(PB_SCREEN);
 

@@ -671,7 +671,7 @@ namespace LORDENIA
 			LB_ETI_PLAY_ON.TabIndex = 18;
 			LB_ETI_PLAY_ON.Text = "OFF";
 			BT_ETI_PLAY_START.BackColor = Color.Transparent;
-			BT_ETI_PLAY_START.BackgroundImage = RWC2010x_App.Properties.Resources._3rd_BAR_switch_icon_off;
+			BT_ETI_PLAY_START.BackgroundImage = MelvaTia.Properties.Resources._3rd_BAR_switch_icon_off;
 			BT_ETI_PLAY_START.BackgroundImageLayout = ImageLayout.Stretch;
 			BT_ETI_PLAY_START.FlatAppearance.BorderSize = 0;
 			BT_ETI_PLAY_START.FlatAppearance.MouseDownBackColor = Color.Transparent;

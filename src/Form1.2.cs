@@ -12,24 +12,6 @@ namespace LORDENIA
     {
         #region "Test Variables" //=================== Test Variables
 
-        /// <summary>
-        /// Shown in the window title with three decimals by set_app_header_text.
-        /// </summary>
-        private double gSw_version;
-
-        private DrmMrrTestEnv DrmMrrTest74;        // 7.4:AF Frequency Response
-        private DrmMrrTestEnv DrmMrrTest75;        // 7.5:Audio Output Power
-        private DrmMrrTestEnv DrmMrrTest76;        // 7.6:Overall Audio Frequency Response
-        private DrmMrrTestEnv DrmMrrTest77;        // 7.7: Audio Frequency Response Difference
-        private DrmMrrTestEnv DrmMrrTest78;        // 7.8: Adjacent Channel Response
-        private DrmMrrTestEnv DrmMrrTest79;        // 7.9: Alternate Channel Response
-
-        /// <summary>
-        /// The name is handed to IniFile.INIFile as given, leading backslash included; how it
-        /// becomes a full path is up to IniFile.
-        /// </summary>
-        private string INI_TESTED_VAL_FNAME = @"\DRM_TESTED_VAL.ini";
-
 //----------------------------------------
         #endregion //===============================
 //----------------------------------------

@@ -91,7 +91,7 @@ namespace LORDENIA {
       BT_FORMAT_SD.MouseEnter += new EventHandler(BT_FORMAT_SD_MouseEnter);
       BT_FORMAT_SD.MouseLeave += new EventHandler(BT_FORMAT_SD_MouseLeave);
       BT_DEL_FILE_OF_RWC.BackColor = Color.FromArgb(0x20, 0x21, 0x29);
-      BT_DEL_FILE_OF_RWC.BackgroundImage = RWC2010x_App.Properties.Resources.erazor;
+      BT_DEL_FILE_OF_RWC.BackgroundImage = MelvaTia.Properties.Resources.erazor;
       BT_DEL_FILE_OF_RWC.BackgroundImageLayout = ImageLayout.Stretch;
       BT_DEL_FILE_OF_RWC.FlatStyle = FlatStyle.Flat;
       BT_DEL_FILE_OF_RWC.Font = new Font("Candara", 10f);
@@ -101,12 +101,12 @@ namespace LORDENIA {
       BT_DEL_FILE_OF_RWC.Size = new Size(30, 30);
       BT_DEL_FILE_OF_RWC.TabIndex = 44;
       BT_DEL_FILE_OF_RWC.UseVisualStyleBackColor = false;
-      BT_DEL_FILE_OF_RWC.Click += new EventHandler(BT_DEL_FILE_OF_RWC_Click);
+      BT_DEL_FILE_OF_RWC.Click += new EventHandler(BT_DEL_FILE_OF_DORRIBEX_Click);
       BT_DEL_FILE_OF_RWC.MouseEnter += new EventHandler(BT_DEL_FILE_OF_RWC_MouseEnter);
       BT_DEL_FILE_OF_RWC.MouseLeave += new EventHandler(BT_DEL_FILE_OF_RWC_MouseLeave);
       BT_GET_RWC_FLIST.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
       BT_GET_RWC_FLIST.BackColor = Color.White;
-      BT_GET_RWC_FLIST.BackgroundImage = RWC2010x_App.Properties.Resources.listup3;
+      BT_GET_RWC_FLIST.BackgroundImage = MelvaTia.Properties.Resources.listup3;
       BT_GET_RWC_FLIST.BackgroundImageLayout = ImageLayout.Stretch;
       BT_GET_RWC_FLIST.FlatStyle = FlatStyle.Flat;
       BT_GET_RWC_FLIST.Font = new Font("Calibri", 11f, FontStyle.Bold);
@@ -116,7 +116,7 @@ namespace LORDENIA {
       BT_GET_RWC_FLIST.Size = new Size(30, 30);
       BT_GET_RWC_FLIST.TabIndex = 43;
       BT_GET_RWC_FLIST.UseVisualStyleBackColor = false;
-      BT_GET_RWC_FLIST.Click += new EventHandler(BT_GET_RWC_FLIST_Click);
+      BT_GET_RWC_FLIST.Click += new EventHandler(BT_GET_DORRIBEX_FLIST_Click);
       BT_GET_RWC_FLIST.MouseEnter += new EventHandler(BT_GET_RWC_FLIST_MouseEnter);
       BT_GET_RWC_FLIST.MouseLeave += new EventHandler(BT_GET_RWC_FLIST_MouseLeave);
       BT_DOWN_FILE_TO_RWC.BackColor = Color.WhiteSmoke;
@@ -141,7 +141,7 @@ namespace LORDENIA {
       panel11.Name = "panel11";
       panel11.Size = new Size(410, 30);
       panel11.TabIndex = 51;
-      PB_MAIN_EQUIP_ICON.Image = (Image)RWC2010x_App.Properties.Resources.rwc2010b;
+      PB_MAIN_EQUIP_ICON.Image = (Image)MelvaTia.Properties.Resources.rwc2010b;
       PB_MAIN_EQUIP_ICON.Location = new Point(2, 1);
       PB_MAIN_EQUIP_ICON.Name = "PB_MAIN_EQUIP_ICON";
       PB_MAIN_EQUIP_ICON.Size = new Size(59, 28);

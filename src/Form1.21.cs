@@ -5,7 +5,7 @@ using System.IO;
 using System.Drawing;
 using System.Media;
 using Exocortex.DSP;
-using RWC2010x_App.Properties;
+using MelvaTia.Properties;
 using System.Windows.Forms.VisualStyles;
 
 namespace LORDENIA
@@ -1136,7 +1136,7 @@ namespace LORDENIA
             // BT_ADO_START
             // 
             this.BT_ADO_START.BackColor = System.Drawing.Color.Transparent;
-            this.BT_ADO_START.BackgroundImage = global::RWC2010x_App.Properties.Resources._3rd_BAR_switch_icon_off;
+            this.BT_ADO_START.BackgroundImage = global::MelvaTia.Properties.Resources._3rd_BAR_switch_icon_off;
             this.BT_ADO_START.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.BT_ADO_START.FlatAppearance.BorderSize = 0;
             this.BT_ADO_START.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;

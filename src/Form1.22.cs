@@ -16,7 +16,6 @@ namespace LORDENIA
         /// Callback signature taking an integer X and a double Y, matching one chart point.
         /// </summary>
         public delegate void SetChart(int Xvalue, double Y1value);
-        delegate void SetTextDelegate(Control ctrl, Color c, string s);
 
         static int NUM_HISTORY = 5;
         static int gAaDataMax = 4096;

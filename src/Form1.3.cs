@@ -255,7 +255,7 @@ namespace LORDENIA
             {
                 // The channel index is read from the dialog again on every pass, and every listed
                 // row takes that value.
-                string scr_cmd_ch_idx = dorribex.Dlg_GetNumVal(NUM_SCR_CMD_CH_IDX).ToString();
+                string scr_cmd_ch_idx = rwc.Dlg_GetNumVal(NUM_SCR_CMD_CH_IDX).ToString();
                 // The flag is reset for each command so an earlier match does not carry over.
                 filt_flag = 0;
                 string cmd = dorribex2100f_cmds[i][0];

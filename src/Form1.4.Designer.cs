@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Media;
-using LORDENIA.Control;
-using LORDENIA.Essential;
 using System.Runtime.Remoting.Contexts;
 using System.Runtime.InteropServices.ComTypes;
 using Exocortex.DSP;

@@ -327,7 +327,7 @@ namespace LORDENIA
             while (true)
             {
                 flag = 0;
-                string tstr = rwc2010m_cmds[cnt][0];
+                string tstr = dorribex2010m_cmds[cnt][0];
                 // The table must end with a row whose first field is "DUMMY". That row is never
                 // shown. Without it the loop runs past the end of the array.
                 if (tstr.Equals("DUMMY")) break;
@@ -380,11 +380,11 @@ namespace LORDENIA
                             {
                                 // 2010M rows never fill Ch or Idx. The loop below therefore makes
                                 // Ch read-only on every row.
-                                dt.Rows.Add(false, rwc2010m_cmds[cnt][0], "", "","");
+                                dt.Rows.Add(false, dorribex2010m_cmds[cnt][0], "", "","");
                             }
                             else
                             {
-                                dt.Rows.Add(CK_SCR_DAB_SEL_ALL.Checked, rwc2010m_cmds[cnt][0], "", "",rwc2010m_cmds[cnt][3]);
+                                dt.Rows.Add(CK_SCR_DAB_SEL_ALL.Checked, dorribex2010m_cmds[cnt][0], "", "",dorribex2010m_cmds[cnt][3]);
                             }
                         }
                 cnt++;
@@ -414,7 +414,7 @@ namespace LORDENIA
             int cnt = 0;
             while (true) {
                 flag = 0;
-                string tstr = rwc2010_cmds[cnt][0];
+                string tstr = dorribex2010_cmds[cnt][0];
                 if (tstr.Equals("DUMMY")) break;
 
                 // The caption of the form is tested here, not equip. With "2010C" in the caption,
@@ -475,15 +475,15 @@ namespace LORDENIA
                     {
                         if (tstr.Contains("*"))
                         {
-                            dt.Rows.Add(false, rwc2010_cmds[cnt][0], "", "", "");
+                            dt.Rows.Add(false, dorribex2010_cmds[cnt][0], "", "", "");
                         }
                         else
                         {
                             dt.Rows.Add(
-                                CK_SCR_DAB_SEL_ALL.Checked, rwc2010_cmds[cnt][0],
-                                rwc2010_cmds[cnt][1],
-                                rwc2010_cmds[cnt][2],
-                                rwc2010_cmds[cnt][3]
+                                CK_SCR_DAB_SEL_ALL.Checked, dorribex2010_cmds[cnt][0],
+                                dorribex2010_cmds[cnt][1],
+                                dorribex2010_cmds[cnt][2],
+                                dorribex2010_cmds[cnt][3]
                                 );
                         }
                     }
@@ -623,27 +623,27 @@ namespace LORDENIA
             {
                 tcnt = 27;
                 taa_sr = (0.000500);
-                // The 1000.0 factors cancel, so tstep = Audio._ADO_FS_ * taa_sr in X-axis point
+                // The 1000.0 factors cancel, so tstep = aa._ADO_FS_ * taa_sr in X-axis point
                 // units. For example, with 48000 and 0.0005 the step is 24 points per label.
-                tstep = 1000.0 * Audio._ADO_FS_* taa_sr/1000.0;
+                tstep = 1000.0 * aa._ADO_FS_* taa_sr/1000.0;
             }
             else if (CB_AA_DATA_SIZE.Text.Equals("1024"))
             {
                 tcnt = 51;
                 taa_sr = (0.000500);
-                tstep = 1000.0*Audio._ADO_FS_*taa_sr / 1000.0;
+                tstep = 1000.0*aa._ADO_FS_*taa_sr / 1000.0;
             }
             else if (CB_AA_DATA_SIZE.Text.Equals("2048"))
             {
                 tcnt = 51;
                 taa_sr = (0.001);
-                tstep = 1000.0 * Audio._ADO_FS_ * taa_sr / 1000.0;
+                tstep = 1000.0 * aa._ADO_FS_ * taa_sr / 1000.0;
             }
             else if (CB_AA_DATA_SIZE.Text.Equals("4096"))
             {
                 tcnt = 50;
                 taa_sr = (0.002);
-                tstep = 1000.0 * Audio._ADO_FS_ * taa_sr / 1000.0;
+                tstep = 1000.0 * aa._ADO_FS_ * taa_sr / 1000.0;
             }
 
             // After this, 4096 samples get 49 labels. If no size matches, the defaults of 12
@@ -675,11 +675,11 @@ namespace LORDENIA
         private void SetChartDelegate(int XValue, double[] Y1Value) {
             BeginInvoke(new Action(delegate() {
                 try {
-                    if (XValue == Audio.AA_LEFT_DATA) {
+                    if (XValue == aa.AA_LEFT_DATA) {
                         CHR_AUDIO_SIGNAL.Series[0].Points.DataBindY(Y1Value);
-                    } else if (XValue == Audio.AA_RIGHT_DATA) {
+                    } else if (XValue == aa.AA_RIGHT_DATA) {
                         CHR_AUDIO_SIGNAL.Series[1].Points.DataBindY(Y1Value);
-                    } else if (XValue == Audio.AA_SPEC_DATA) {
+                    } else if (XValue == aa.AA_SPEC_DATA) {
                         CHR_AUDIO_SPEC.Series[0].Points.DataBindY(Y1Value);
 
                         // With max hold off, the held trace is cleared on every new spectrum.
@@ -687,7 +687,7 @@ namespace LORDENIA
                         if ((CK_SA_MAX_HOLD.Checked == false) && (CHR_AUDIO_SPEC.Series[1].Points.Count > 0)) {
                             CHR_AUDIO_SPEC.Series[1].Points.Clear();
                         }
-                    } else if ((XValue == Audio.AA_SPEC_MAX) && (CK_SA_MAX_HOLD.Checked == true)) {
+                    } else if ((XValue == aa.AA_SPEC_MAX) && (CK_SA_MAX_HOLD.Checked == true)) {
                         CHR_AUDIO_SPEC.Series[1].Points.DataBindY(Y1Value);
                     }
                 } catch (Exception ex) { }

@@ -158,7 +158,7 @@ namespace LORDENIA
             this.label315.Text = "DISCONNECTION WARNING";
 
             this.PN_WAIT.BackColor = System.Drawing.Color.White;
-            this.PN_WAIT.BackgroundImage = global::RWC2010x_App.Properties.Resources.wait1;
+            this.PN_WAIT.BackgroundImage = global::MelvaTia.Properties.Resources.wait1;
             this.PN_WAIT.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.PN_WAIT.Location = new System.Drawing.Point(1365, 49);
             this.PN_WAIT.Name = "PN_WAIT";

@@ -19,6 +19,11 @@ namespace LORDENIA
 {
     public partial class Form1 : Form
     {
+        /// <summary>
+        /// Control.Invoke with this delegate blocks the calling worker until the UI thread has run it. If
+        /// the UI thread is at that moment waiting for the same worker, for example in Join, neither side
+        /// can move on. BeginInvoke queues the call and does not wait.
+        /// </summary>
         private delegate void SetTextDelegate(Control ctrl, Color c, string s);
 
 
@@ -168,7 +173,7 @@ namespace LORDENIA
         /// </summary>
         private void open_ini_util()
         {
-            ini iniFile = new ini();
+            IniFile iniFile = new IniFile();
             try
             {
                 iniFile.INIFile(UTIL_INI_FNAME);
@@ -202,7 +207,7 @@ namespace LORDENIA
         /// </summary>
         private void save_ini_util()
         {
-            ini iniFile = new ini();
+            IniFile iniFile = new IniFile();
             try
             {
                 iniFile.INIFile(UTIL_INI_FNAME);
@@ -404,8 +409,8 @@ namespace LORDENIA
                                 rmt.SIZE_IMG_Y = 272;
                                 rmt.init_dab_infor_comp_loc(0);
 
-                                PB_MAIN_EQUIP_ICON.Image = rwc2010b_icon;
-                                PB_RWC.Image = rwc2010b_icon;
+                                PB_MAIN_EQUIP_ICON.Image = dorribex2010b_icon;
+                                PB_RWC.Image = dorribex2010b_icon;
 
 
                             }
@@ -419,8 +424,8 @@ namespace LORDENIA
                                 rmt.SIZE_IMG_X = 800;
                                 rmt.SIZE_IMG_Y = 480;
 
-                                PB_MAIN_EQUIP_ICON.Image = rwc2010c_icon;
-                                PB_RWC.Image = rwc2010c_icon;
+                                PB_MAIN_EQUIP_ICON.Image = dorribex2010c_icon;
+                                PB_RWC.Image = dorribex2010c_icon;
                             }
                             else if (ret.Contains("2010M"))
                             {
@@ -432,8 +437,8 @@ namespace LORDENIA
                                 rmt.SIZE_IMG_X = 256;
                                 rmt.SIZE_IMG_Y = 64;
 
-                                PB_MAIN_EQUIP_ICON.Image = rwc2010m_icon;
-                                PB_RWC.Image = rwc2010m_icon;
+                                PB_MAIN_EQUIP_ICON.Image = dorribex2010m_icon;
+                                PB_RWC.Image = dorribex2010m_icon;
                             }
                             else
                             {
@@ -453,7 +458,7 @@ namespace LORDENIA
                                 if (ret.Contains("2010M") || ret.Contains("2010C"))
                                 {
                                     gRWC2010_SYNC_Flag = 1;
-                                    get_rwc2010_flist();
+                                    get_dorribex2010_flist();
 
                                     if (ret.Contains("2010M"))
                                         read_param_from_equip();
@@ -462,7 +467,7 @@ namespace LORDENIA
                                 }
                                 else
                                 {
-                                    get_rwc2010_flist();
+                                    get_dorribex2010_flist();
                                 }
 
                                 // Without the analog option, the analyzer tab is left.

@@ -20,34 +20,34 @@ namespace LORDENIA {
             Color c = Color.FromArgb(60, 60, 60);
             Color y = Color.Yellow;
 
-            dorribex.Dlg_SetBkImg(BT_FILE        , bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_DATA_EDIT   , bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_SCRIPT      , bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_DRM_MIN_REQ , bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_ETI_PLAY    , bt_menu_img_unsel);
-            dorribex.Dlg_SetBkImg(BT_AUDIO_ANALYZER, bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_FILE        , bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_DATA_EDIT   , bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_SCRIPT      , bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_DRM_MIN_REQ , bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_ETI_PLAY    , bt_menu_img_unsel);
+            rwc.Dlg_SetBkImg(BT_AUDIO_ANALYZER, bt_menu_img_unsel);
 
-            dorribex.Dlg_SetColor(BT_FILE        , c);
-            dorribex.Dlg_SetColor(BT_DATA_EDIT   , c);
-            dorribex.Dlg_SetColor(BT_SCRIPT      , c);
-            dorribex.Dlg_SetColor(BT_DRM_MIN_REQ , c);
-            dorribex.Dlg_SetColor(BT_ETI_PLAY    , c);
-            dorribex.Dlg_SetColor(BT_AUDIO_ANALYZER, c);
+            rwc.Dlg_SetColor(BT_FILE        , c);
+            rwc.Dlg_SetColor(BT_DATA_EDIT   , c);
+            rwc.Dlg_SetColor(BT_SCRIPT      , c);
+            rwc.Dlg_SetColor(BT_DRM_MIN_REQ , c);
+            rwc.Dlg_SetColor(BT_ETI_PLAY    , c);
+            rwc.Dlg_SetColor(BT_AUDIO_ANALYZER, c);
 
             // Only the File tab stops the state-polling thread and returns without hiding the
             // diagnose panel.
-            if (dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_FILE) {
+            if (rwc.Dlg_GetTabp(TAB_MAIN) == TABP_FILE) {
                 rmt.g_bGettingStateAlive = false;
 
-                dorribex.Dlg_SetBkImg(BT_FILE, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_FILE, y);
+                rwc.Dlg_SetBkImg(BT_FILE, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_FILE, y);
 
                 rmt.tap_sel = 0;
                 return;
             }
-            else if (dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_DATA) {
-                dorribex.Dlg_SetBkImg(BT_DATA_EDIT, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_DATA_EDIT, y);
+            else if (rwc.Dlg_GetTabp(TAB_MAIN) == TABP_DATA) {
+                rwc.Dlg_SetBkImg(BT_DATA_EDIT, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_DATA_EDIT, y);
 
                 // Each model starts polling on different tabs. The alive flag makes sure at most
                 // one polling thread is started per activation.
@@ -64,23 +64,23 @@ namespace LORDENIA {
                 hide_win(PN_DIAGNOSE);
                 return;
             }
-            else if (dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_SCRIPT) {
-                dorribex.Dlg_SetBkImg(BT_SCRIPT, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_SCRIPT, y);  
+            else if (rwc.Dlg_GetTabp(TAB_MAIN) == TABP_SCRIPT) {
+                rwc.Dlg_SetBkImg(BT_SCRIPT, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_SCRIPT, y);  
                 rmt.tap_sel = 2;
                 hide_win(PN_DIAGNOSE);
                 return;
             }
-            else if (dorribex.Dlg_GetTabp(TAB_MAIN) == TAB_DRM_MRR) {
-                dorribex.Dlg_SetBkImg(BT_DRM_MIN_REQ, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_DRM_MIN_REQ, y);
+            else if (rwc.Dlg_GetTabp(TAB_MAIN) == TAB_DRM_MRR) {
+                rwc.Dlg_SetBkImg(BT_DRM_MIN_REQ, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_DRM_MIN_REQ, y);
                 rmt.tap_sel = 3;
                 hide_win(PN_DIAGNOSE);
                 return;
             }
-            else if (dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_ETI_PLAYER) {
-                dorribex.Dlg_SetBkImg(BT_ETI_PLAY, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_ETI_PLAY, y);
+            else if (rwc.Dlg_GetTabp(TAB_MAIN) == TABP_ETI_PLAYER) {
+                rwc.Dlg_SetBkImg(BT_ETI_PLAY, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_ETI_PLAY, y);
 
                 rmt.tap_sel = 4;
                 if (this.Text.Contains("2010M")) {
@@ -93,9 +93,9 @@ namespace LORDENIA {
                 hide_win(PN_DIAGNOSE);
                 return;
             }
-            else if(dorribex.Dlg_GetTabp(TAB_MAIN) == TABP_AUDIO_ANALYZER) {
-                dorribex.Dlg_SetBkImg(BT_AUDIO_ANALYZER, bt_menu_img_sel);
-                dorribex.Dlg_SetColor(BT_AUDIO_ANALYZER, y);
+            else if(rwc.Dlg_GetTabp(TAB_MAIN) == TABP_AUDIO_ANALYZER) {
+                rwc.Dlg_SetBkImg(BT_AUDIO_ANALYZER, bt_menu_img_sel);
+                rwc.Dlg_SetColor(BT_AUDIO_ANALYZER, y);
 
                 rmt.tap_sel = 5;
                 if (this.Text.Contains("2010M") || this.Text.Contains("2010C")) {
@@ -126,7 +126,7 @@ namespace LORDENIA {
                 return;
             }
 
-            dorribex.Dlg_SetTabp(TAB_MAIN, TABP_FILE);
+            rwc.Dlg_SetTabp(TAB_MAIN, TABP_FILE);
 
             sel_main_menu();
         }
@@ -138,7 +138,7 @@ namespace LORDENIA {
                 return;
             }
 
-            dorribex.Dlg_SetTabp(TAB_MAIN, TABP_DATA);
+            rwc.Dlg_SetTabp(TAB_MAIN, TABP_DATA);
 
             sel_main_menu();
         }
@@ -146,7 +146,7 @@ namespace LORDENIA {
         private void BT_SCRIPT_Click(object sender, EventArgs e)
         {
 			try{
-            dorribex.Dlg_SetTabp(TAB_MAIN, TABP_SCRIPT);
+            rwc.Dlg_SetTabp(TAB_MAIN, TABP_SCRIPT);
             sel_main_menu();
             }
             catch(Exception  ex)
@@ -167,15 +167,15 @@ namespace LORDENIA {
 
         private void remov_wait_win() {
             // Moving the panel off screen above the form hides it without disposing it.
-            dorribex.Dlg_Location(PN_WAIT, new Point((Size.Width / 2) - (PN_WAIT.Size.Width / 2), -PN_WAIT.Size.Height - 100));
+            rwc.Dlg_Location(PN_WAIT, new Point((Size.Width / 2) - (PN_WAIT.Size.Width / 2), -PN_WAIT.Size.Height - 100));
         }
         private void popup_wait_win() {
             PN_WAIT.BringToFront();
-            dorribex.Dlg_Location(PN_WAIT, new Point((Size.Width / 2) - (PN_WAIT.Size.Width / 2), (Size.Height / 2) - (PN_WAIT.Size.Height / 2)));
+            rwc.Dlg_Location(PN_WAIT, new Point((Size.Width / 2) - (PN_WAIT.Size.Width / 2), (Size.Height / 2) - (PN_WAIT.Size.Height / 2)));
         }
 
         private void run_dorribex_flist_thr() {
-            if (rmt.dorribexSock1 == null) {
+            if (rmt.rwcSock1 == null) {
                 myDebug_msg("run_dorribex_flist_thr() dorribexSock1==null");
                 return;
             }
@@ -194,17 +194,17 @@ namespace LORDENIA {
             List<string> filenames_arry = new List<string>();
 
             try {
-                if (LST_DORRIBEX_FLIST.Items.Count > 0) {
-                    LST_DORRIBEX_FLIST.DataSource = null;
-                    LST_DORRIBEX_FLIST.Items.Clear();
+                if (LST_RWC_FLIST.Items.Count > 0) {
+                    LST_RWC_FLIST.DataSource = null;
+                    LST_RWC_FLIST.Items.Clear();
                 }
             }
             catch (Exception) { }
 
             try {
-                if (GRID_DORRIBEX_FLIST_BACKUP.RowCount > 0) {
-                    GRID_DORRIBEX_FLIST_BACKUP.DataSource = null;
-                    GRID_DORRIBEX_FLIST_BACKUP.Rows.Clear();
+                if (GRID_RWC_FLIST_BACKUP.RowCount > 0) {
+                    GRID_RWC_FLIST_BACKUP.DataSource = null;
+                    GRID_RWC_FLIST_BACKUP.Rows.Clear();
                 }
             }
             catch (Exception ex1) {
@@ -212,7 +212,7 @@ namespace LORDENIA {
             }
 
             string rcvs = "";
-            rcvs = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:FILE:NUM?\n");
+            rcvs = rmt.query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:NUM?\n");
             if (!rcvs.Contains("NAK\n") && !rcvs.Contains("NAK\r")) {
                 DataTable table = new DataTable();
                 table.Columns.Add("fname", typeof(string));
@@ -239,7 +239,7 @@ namespace LORDENIA {
                 }
                 string fname_tmp;
                 bool aborted = false;
-                SetText(LB_DORRIBEX_FLIST_DESC, LB_DORRIBEX_FLIST_DESC.ForeColor, total_files.ToString() + ((total_files >= 1) ? " files" : " file"));
+                SetText(LB_RWC_FLIST_DESC, LB_RWC_FLIST_DESC.ForeColor, total_files.ToString() + ((total_files >= 1) ? " files" : " file"));
                 try {
                     for (i = 0; i < total_files; i++) {
                         // The connect button reads "CONNECT" after a disconnect. The loop checks
@@ -249,7 +249,7 @@ namespace LORDENIA {
                             break;
                         }
 
-                        rcvs = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:FILE:SIZE? " + i.ToString());
+                        rcvs = rmt.query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:SIZE? " + i.ToString());
                         // Any NAK marks the listing as aborted. In that case the list box stays
                         // cleared and no filtering or size pass runs.
                         if (rcvs.Contains("NAK\n") || rcvs.Contains("NAK\r")) {
@@ -270,7 +270,7 @@ namespace LORDENIA {
                             break;
                         }
 
-                        fname_tmp = rmt.query_remote_cmd(rmt.dorribexSock1, "READ:SETUP:FILE:NAME? " + i.ToString());
+                        fname_tmp = rmt.query_remote_cmd(rmt.rwcSock1, "READ:SETUP:FILE:NAME? " + i.ToString());
                         if (fname_tmp.Contains("NAK\n") || fname_tmp.Contains("NAK\r")) {
                             aborted = true;
                             break;
@@ -306,7 +306,7 @@ namespace LORDENIA {
                     }
 
                     try {
-                        GRID_DORRIBEX_FLIST_BACKUP.DataSource = table;
+                        GRID_RWC_FLIST_BACKUP.DataSource = table;
                     }
                     catch (Exception ex) {
                         MessageBox.Show(ex.ToString());
@@ -321,10 +321,10 @@ namespace LORDENIA {
                             // Rows.Count - 1 skips the grid's trailing new-row placeholder. Each
                             // name gets the size in MB with three decimals prepended. For example,
                             // 1,572,864 bytes becomes "   1.500 MB \t" before the name.
-                            for (int j = 0; j < GRID_DORRIBEX_FLIST_BACKUP.Rows.Count - 1; j++) {
-                                if (filenames_arry[i].ToString().Trim().Equals(GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[0].Value.ToString().Trim())) {
+                            for (int j = 0; j < GRID_RWC_FLIST_BACKUP.Rows.Count - 1; j++) {
+                                if (filenames_arry[i].ToString().Trim().Equals(GRID_RWC_FLIST_BACKUP.Rows[j].Cells[0].Value.ToString().Trim())) {
                                     f_size_check_int++;
-                                    fsize_tmp = long.Parse(GRID_DORRIBEX_FLIST_BACKUP.Rows[j].Cells[1].Value.ToString());
+                                    fsize_tmp = long.Parse(GRID_RWC_FLIST_BACKUP.Rows[j].Cells[1].Value.ToString());
                                     fsize_string = String.Format("{0,8} MB \t", (fsize_tmp / 1024.0 / 1024.0).ToString("F3"));
                                     filenames_arry[i] = fsize_string + filenames_arry[i].ToString().TrimEnd(null);
                                 }
@@ -338,14 +338,14 @@ namespace LORDENIA {
                     try {
                         i = 0;
                         for (; i < filenames_arry.Count; i++) {
-                            LST_DORRIBEX_FLIST.Items.Add(filenames_arry[i]);
+                            LST_RWC_FLIST.Items.Add(filenames_arry[i]);
                         }
                         if (filenames_arry.Count == 0)
-                            LB_NUM_DORRIBEX_FILES.Text = "NO FILE";
+                            LB_NUM_RWC_FILES.Text = "NO FILE";
                         else if (filenames_arry.Count == 1)
-                            LB_NUM_DORRIBEX_FILES.Text = filenames_arry.Count.ToString() + " FILE";
+                            LB_NUM_RWC_FILES.Text = filenames_arry.Count.ToString() + " FILE";
                         else
-                            LB_NUM_DORRIBEX_FILES.Text = filenames_arry.Count.ToString() + " FILES";
+                            LB_NUM_RWC_FILES.Text = filenames_arry.Count.ToString() + " FILES";
                     }
                     catch (Exception ex) {
                         MessageBox.Show(ex.ToString());
@@ -366,7 +366,7 @@ namespace LORDENIA {
                 update_2010m_eti_mdi_file_list();
             }
 
-            dorribex.Dlg_Enable(PN_MENU_BUTTON, true);
+            rwc.Dlg_Enable(PN_MENU_BUTTON, true);
             remov_wait_win();
             // This clears the busy flag on every path after the socket check, including aborts.
             rmt.g_bUpdating_FileList_flag = false;
@@ -401,7 +401,7 @@ namespace LORDENIA {
 
             if (fileListBox.SelectedItems.Count > 0) {
                 // Mode 1 skips the confirmation and deletes straight away.
-                if (gDel_dorribex_files_mode == 1) {
+                if (gDel_rwc_files_mode == 1) {
                     dr = DialogResult.Yes;
                 }
                 else if (fileListBox.SelectedItems.Count > 0) {
@@ -451,9 +451,9 @@ namespace LORDENIA {
             int i = 0;
             DialogResult dr;
             ListBox fileListBox = new ListBox();
-            fileListBox = LST_DORRIBEX_FLIST;
+            fileListBox = LST_RWC_FLIST;
             if (fileListBox.SelectedItems.Count > 0) {
-                if (gDel_dorribex_files_mode == 1) {
+                if (gDel_rwc_files_mode == 1) {
                     dr = DialogResult.Yes;
                 }
                 else {
@@ -469,19 +469,19 @@ namespace LORDENIA {
                     int file_cnt = 0; string fnames = "";
                     string cindex = ""; string cfsize = ""; string fsize = ""; string index = "";
                     string nfsize = "";
-                    for (i = 0; i < LST_DORRIBEX_FLIST.SelectedItems.Count; i++) {
+                    for (i = 0; i < LST_RWC_FLIST.SelectedItems.Count; i++) {
                         try {
                             cmd_str = "";
-                            cmd_str = get_fname_from_list(LST_DORRIBEX_FLIST.SelectedItems[i].ToString());
+                            cmd_str = get_fname_from_list(LST_RWC_FLIST.SelectedItems[i].ToString());
                             // A 2010M unit takes one delete command per file by name. Other models
                             // get a single batched command built after the loop.
                             if (LB_EQP_1.Text.Contains("2010M")) {
                                 nfsize = "CONF:SETUP:FILE:DELETE " + cmd_str + "\n";
-                                rmt.query_remote_cmd(rmt.dorribexSock1, nfsize);
+                                rmt.query_remote_cmd(rmt.rwcSock1, nfsize);
                                 continue;
                             }
 
-                            string[] lines = Regex.Split(get_fsize_from_dorribex_file_bk(cmd_str), "\t");
+                            string[] lines = Regex.Split(get_fsize_from_rwc_file_bk(cmd_str), "\t");
 
                             if (lines.Length > 1) {
                                 cindex      = lines[0] .Replace("\n", "").Replace("\t", "").Trim();
@@ -506,14 +506,14 @@ namespace LORDENIA {
                         // the count, then the space-separated values.
                         nfsize = "CONF:SETUP:FILE:DELETE " + file_cnt.ToString() + fnames + "\n";
                         if (file_cnt > 0)
-                            rmt.query_remote_cmd(rmt.dorribexSock1, nfsize);
+                            rmt.query_remote_cmd(rmt.rwcSock1, nfsize);
                     }
 
                     string rcvs = "";
                     // This polls *IDN? every 100 ms until any reply comes back. The device may not
                     // answer while deleting, and the list is reloaded only after it does.
                     do {
-                        rcvs = rmt.query_remote_cmd(rmt.dorribexSock1, "*IDN?\n");     //for 2010b to ready check
+                        rcvs = rmt.query_remote_cmd(rmt.rwcSock1, "*IDN?\n");     //for 2010b to ready check
                         Thread.Sleep(100);
                     } while (rcvs.Length <= 0);
                     run_dorribex_flist_thr();       
@@ -527,7 +527,7 @@ namespace LORDENIA {
 
         }
         void set_disabled_for_del_files() {
-            dorribex.Dlg_Enable(PN_MENU_BUTTON, false);
+            rwc.Dlg_Enable(PN_MENU_BUTTON, false);
             // Clearing this flag makes the following list reload show the wait panel.
             rmt.g_bDownThreadAlive = false;
         }
@@ -554,7 +554,6 @@ namespace LORDENIA {
             fdel_thr.Start();
         }
 
-        public int gStopFactFileDn_flag = 0;
         private void DownloadFtpFile(string _URL, string SaveAs)
         {
             gftp_done_flag = 0;
@@ -585,7 +584,7 @@ namespace LORDENIA {
             }
 
             try {
-                dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE, gFtpFileDlPercent);
+                rwc.Dlg_SetPrgBar(PROG_FACTORY_FILE, gFtpFileDlPercent);
             }
             catch (Exception) { }
 
@@ -713,14 +712,14 @@ namespace LORDENIA {
                 gCurFactFile = 1;
                 gDlElapsed_time = 0;
                 gtimer_dl_elapsed_en = 1;
-                dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE, 0);
-                dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, 0);
+                rwc.Dlg_SetPrgBar(PROG_FACTORY_FILE, 0);
+                rwc.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, 0);
                 int override_flg = 0;
                 timer_dl_elapsed.Start();
                 for (i = 0; i < LST_SVR_FILES.SelectedItems.Count; i++) {
                     if (gStopFactFileDn_flag == 1)
                         break;
-                    dorribex.Dlg_Enable(PN_MENU_BUTTON, false);
+                    rwc.Dlg_Enable(PN_MENU_BUTTON, false);
 
                     string[] lines2 = Regex.Split(LST_SVR_FILES.SelectedItems[i].ToString(), " ");
                     // The file name is the last space-separated token of the list text. The size
@@ -799,7 +798,7 @@ namespace LORDENIA {
                                 // The overall bar is capped at 100. For example, file 3 of 4 gives
                                 // 3*100/4 = 75. The count is checked before dividing to avoid a
                                 // zero divisor.
-                                dorribex.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, (((gCurFactFile) * 100 / LST_SVR_FILES.SelectedItems.Count) < 100 ? (gCurFactFile) * 100 / LST_SVR_FILES.SelectedItems.Count : 100));
+                                rwc.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, (((gCurFactFile) * 100 / LST_SVR_FILES.SelectedItems.Count) < 100 ? (gCurFactFile) * 100 / LST_SVR_FILES.SelectedItems.Count : 100));
                             }
                             // The flag is reset before the async start so a completion left over
                             // from the previous file cannot end this wait early. DownloadFtpFile
@@ -839,7 +838,7 @@ namespace LORDENIA {
             hide_win(PN_DN_FACT_FILES_WIN);
             update_pc_content_list(LST_PC_FILES, TB_CUR_PATH.Text, LB_NUM_XFER_FILES);
             enable_form();
-            dorribex.Dlg_Enable(this, true);
+            rwc.Dlg_Enable(this, true);
         }
 
         private void get_duplicated_file_nums_btw_list(ListBox srcList, ListBox tarList, int mode) {

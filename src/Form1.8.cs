@@ -794,7 +794,7 @@ namespace LORDENIA
                         if (del_cntr > 0)
                         {
                             rmt.query_remote_cmd(rmt.rwcSock1, del_no);
-                            run_rwc_flist_thr();
+                            run_dorribex_flist_thr();
                         }
                         LST_RWC_FLIST.Items.Clear();
                         for (i = 0; i < LST_PC_FILES.SelectedItems.Count; i++)
@@ -861,7 +861,7 @@ namespace LORDENIA
                 enable_form();
                 hide_win(PN_DIAGNOSE);
 
-                get_rwc2010_flist();
+                get_dorribex2010_flist();
                 Thread.Sleep(100);
             }
             gDlElapsed_time = 0;

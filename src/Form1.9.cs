@@ -43,53 +43,53 @@ namespace LORDENIA
 				{
 					// With no headline, headline mode is turned off for the selected component, so
 					// the instrument does not keep an earlier headline.
-					rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:DAB:COMPONENT:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "OFF" + "\n");
+					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:DAB:COMPONENT:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "OFF" + "\n");
 				}
 				//DRM
 				if (CB_PROTOCOL.Text.Contains("DRM") && CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
 				{
-					rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:DRM:STREAM:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "OFF" + "\n");
+					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:DRM:STREAM:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "OFF" + "\n");
 				}
 				//RDS
 				if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("RT/RT+"))
 				{
-					rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "OFF" + "\n");
+					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "OFF" + "\n");
 				}
 				//eRT
 				if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("eRT/eRT+"))
 				{
-					rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "OFF" + "\n");
+					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "OFF" + "\n");
 				}
 			}
-			else if ((dorribex.Dlg_GetVis(PN_LABEL_HEADLINE) == true) && (RTB_HEADLINE.Text.Length > 0))
+			else if ((rwc.Dlg_GetVis(PN_LABEL_HEADLINE) == true) && (RTB_HEADLINE.Text.Length > 0))
 			{
 				//DAB
 				if (CB_PROTOCOL.Text.Contains("DAB") && CB_LABELS_ATO_PROT.Text.Contains("DLS"))
 				{
 					// Headline mode is switched on before the headline hex is sent further down.
-					rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:DAB:COMPONENT:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "ON" + "\n");
-					set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
-					cmdStr = "CONF:DAB:COMPONENT:DLS_HEADLINE_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:DAB:COMPONENT:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "ON" + "\n");
+					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
+					cmdStr = "CONF:DAB:COMPONENT:DLS_HEADLINE_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
 				}
 				//DRM
 				if (CB_PROTOCOL.Text.Contains("DRM") && CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
 				{
-					rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:DRM:STREAM:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "ON" + "\n");
+					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:DRM:STREAM:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "ON" + "\n");
 					set_drm_cond();
-					cmdStr = "CONF:DRM:STREAM:HEADLINE_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					cmdStr = "CONF:DRM:STREAM:HEADLINE_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
 				}
 				//RDS
 				if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("RT/RT+"))
 				{
-					rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "ON" + "\n");
+					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "ON" + "\n");
 					set_rds_cond();
-					cmdStr = "CONF:ANALOG:RDS:RADIO_TEXT_HEADLINE_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					cmdStr = "CONF:ANALOG:RDS:RADIO_TEXT_HEADLINE_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
 				}
 				if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("eRT/eRT+"))
 				{
-					rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "ON" + "\n");
+					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:ANALOG:RDS:HEADLINE_MODE " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + "ON" + "\n");
 					set_rds_cond();
-					cmdStr = "CONF:ANALOG:RDS:RADIO_TEXT_HEADLINE_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					cmdStr = "CONF:ANALOG:RDS:RADIO_TEXT_HEADLINE_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
 				}
 			}
 			// The headline hex goes out only while connected and only when there is hex to send.
@@ -97,7 +97,7 @@ namespace LORDENIA
 			{
 				// Spaces used for display grouping are removed, so the command carries a
 				// continuous hex string.
-				rmt.query_remote_cmd(rmt.dorribexSock1, cmdStr + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "") + "\n");
+				rmt.query_remote_cmd(rmt.rwcSock1, cmdStr + " " + RTB_HEADLINE_HEX.Text.Replace(" ", "") + "\n");
 			}
 			//text
 			cmdStr = "";
@@ -112,32 +112,32 @@ namespace LORDENIA
 						cmdStr = "CONF:DAB:ENSEMBLE:E_LABEL_HEX ";
 					else
 						cmdStr = "CONF:DAB:ENSEMBLE:LABEL_HEX ";
-					set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
 				}
 				//service
 				if (CB_LABELS_ATO_PROT.Text.Contains("SERVICE"))
 				{
 					if (CK_DAB_LABEL_EXT.Checked)
-						cmdStr = "CONF:DAB:SERVICE:E_LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+						cmdStr = "CONF:DAB:SERVICE:E_LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
 					else
-						cmdStr = "CONF:DAB:SERVICE:LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+						cmdStr = "CONF:DAB:SERVICE:LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
 
-					set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
 				}
 				//component
 				if (CB_LABELS_ATO_PROT.Text.Contains("COMPONENT"))
 				{
 					if (CK_DAB_LABEL_EXT.Checked)
-						cmdStr = "CONF:DAB:COMPONENT:E_LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+						cmdStr = "CONF:DAB:COMPONENT:E_LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
 					else
-						cmdStr = "CONF:DAB:COMPONENT:LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-					set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+						cmdStr = "CONF:DAB:COMPONENT:LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
 				}
 				//dl
 				if (CB_LABELS_ATO_PROT.Text.Contains("DL"))
 				{
-					cmdStr = "CONF:DAB:COMPONENT:DLS_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-					set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+					cmdStr = "CONF:DAB:COMPONENT:DLS_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
 				}
 			}
 			if (CB_PROTOCOL.Text.Contains("DRM"))
@@ -145,14 +145,14 @@ namespace LORDENIA
 				//service
 				if (CB_LABELS_ATO_PROT.Text.Contains("SERVICE"))
 				{
-					cmdStr = "CONF:DRM:SERVICE:LABEL_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-					set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+					cmdStr = "CONF:DRM:SERVICE:LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
 				}
 				//stream
 				if (CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
 				{
-					cmdStr = "CONF:DRM:STREAM:TEXT_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-					set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+					cmdStr = "CONF:DRM:STREAM:TEXT_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
 				}
 			}
 			if (CB_PROTOCOL.Text.Contains("RDS"))
@@ -160,14 +160,14 @@ namespace LORDENIA
 				//PS_NAME
 				if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("PS_NAME"))
 				{
-					cmdStr = "CONF:ANALOG:RDS:PS_NAME_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-					set_dab_cond((int)dorribex.Dlg_GetNumVal(NUM_COMP_IDX));
+					cmdStr = "CONF:ANALOG:RDS:PS_NAME_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
 				}
 				//Radio text
 				if (CB_LABELS_ATO_PROT.Text.Contains("RT/RT+"))
 				{
 					// cmdStr was just assigned a non-empty value, so this test always passes.
-					cmdStr = "CONF:ANALOG:RDS:RADIO_TEXT_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					cmdStr = "CONF:ANALOG:RDS:RADIO_TEXT_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
 					if (cmdStr.Length > 0)
 					{
 						set_rds_cond();
@@ -178,8 +178,8 @@ namespace LORDENIA
 				{
 					// The encoding flag for eRT is taken from the selected text type and sent
 					// before the text itself.
-					rmt.query_remote_cmd(rmt.dorribexSock1, "CONF:ANALOG:RDS:ENCODING_FLAG " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + CB_TEXT_TYPE.Text);
-					cmdStr = "CONF:ANALOG:RDS:RADIO_TEXT_HEX " + dorribex.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
+					rmt.query_remote_cmd(rmt.rwcSock1, "CONF:ANALOG:RDS:ENCODING_FLAG " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString() + " " + CB_TEXT_TYPE.Text);
+					cmdStr = "CONF:ANALOG:RDS:RADIO_TEXT_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
 					if (cmdStr.Length > 0)
 					{
 						set_rds_cond();
@@ -191,7 +191,7 @@ namespace LORDENIA
 			{
 				if (RTB_TEXT_HEX.Text.Length > 0)
 				{
-					rmt.query_remote_cmd(rmt.dorribexSock1, cmdStr + " " + RTB_TEXT_HEX.Text.Replace(" ", "") + "\n");
+					rmt.query_remote_cmd(rmt.rwcSock1, cmdStr + " " + RTB_TEXT_HEX.Text.Replace(" ", "") + "\n");
 				}
 				BT_SET_LABEL.BackColor = Color.White;
 			}
@@ -213,22 +213,22 @@ namespace LORDENIA
 			if (CB_PROTOCOL.Text.Equals("RDS") && CB_LABELS_ATO_PROT.Text.Equals("RT/RT+") || CB_PROTOCOL.Text.Equals("RDS") && CB_LABELS_ATO_PROT.Text.Equals("eRT/eRT+") || CB_PROTOCOL.Text.Equals("DAB") && CB_LABELS_ATO_PROT.Text.Contains("DLS/") || CB_PROTOCOL.Text.Equals("DRM") && CB_LABELS_ATO_PROT.Text.Equals("TEXT"))
 			{
 
-				dorribex.Dlg_Visible(PN_LABEL_HEADLINE, true);
-				dorribex.Dlg_Visible(RTB_HEADLINE_HEX, true);
+				rwc.Dlg_Visible(PN_LABEL_HEADLINE, true);
+				rwc.Dlg_Visible(RTB_HEADLINE_HEX, true);
 
-				dorribex.Dlg_Location(PN_LABEL_HEADLINE, new Point(2, 0));
-				dorribex.Dlg_Location(PN_LABEL_TEXT, new Point(2, PN_LABEL_HEADLINE.Location.Y + PN_LABEL_HEADLINE.Size.Height + 3));
-				dorribex.Dlg_Location(PN_UTIL_HEX, new Point(2, PN_UTIL_TEXT_LABEL.Location.Y + PN_UTIL_TEXT_LABEL.Size.Height + 3));
-				dorribex.Dlg_Location(RTB_TEXT_HEX, new Point(RTB_TEXT_HEX.Location.X, RTB_HEADLINE_HEX.Location.Y + RTB_HEADLINE_HEX.Size.Height + 3));
+				rwc.Dlg_Location(PN_LABEL_HEADLINE, new Point(2, 0));
+				rwc.Dlg_Location(PN_LABEL_TEXT, new Point(2, PN_LABEL_HEADLINE.Location.Y + PN_LABEL_HEADLINE.Size.Height + 3));
+				rwc.Dlg_Location(PN_UTIL_HEX, new Point(2, PN_UTIL_TEXT_LABEL.Location.Y + PN_UTIL_TEXT_LABEL.Size.Height + 3));
+				rwc.Dlg_Location(RTB_TEXT_HEX, new Point(RTB_TEXT_HEX.Location.X, RTB_HEADLINE_HEX.Location.Y + RTB_HEADLINE_HEX.Size.Height + 3));
 			}
 			else
 			{
-				dorribex.Dlg_Visible(PN_LABEL_HEADLINE, false);
-				dorribex.Dlg_Visible(RTB_HEADLINE_HEX, false);
+				rwc.Dlg_Visible(PN_LABEL_HEADLINE, false);
+				rwc.Dlg_Visible(RTB_HEADLINE_HEX, false);
 
-				dorribex.Dlg_Location(PN_LABEL_TEXT, new Point(2, 0));
-				dorribex.Dlg_Location(PN_UTIL_HEX, new Point(2, PN_UTIL_TEXT_LABEL.Location.Y + PN_UTIL_TEXT_LABEL.Size.Height + 3));
-				dorribex.Dlg_Location(RTB_TEXT_HEX, new Point(RTB_HEADLINE_HEX.Location.X, RTB_HEADLINE_HEX.Location.Y));
+				rwc.Dlg_Location(PN_LABEL_TEXT, new Point(2, 0));
+				rwc.Dlg_Location(PN_UTIL_HEX, new Point(2, PN_UTIL_TEXT_LABEL.Location.Y + PN_UTIL_TEXT_LABEL.Size.Height + 3));
+				rwc.Dlg_Location(RTB_TEXT_HEX, new Point(RTB_HEADLINE_HEX.Location.X, RTB_HEADLINE_HEX.Location.Y));
 			}
 		}
 		private void CB_LABELS_ATO_PROT_SelectedIndexChanged(object sender, EventArgs e)
@@ -250,17 +250,17 @@ namespace LORDENIA
 
 		private void RBT_DAB_CheckedChanged(object sender, EventArgs e)
 		{
-			dorribex.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DAB);
+			rwc.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DAB);
 			update_text_type_list_as_dab();
 		}
 		private void RBT_RDS_CheckedChanged(object sender, EventArgs e)
 		{
-			dorribex.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_RDS);
+			rwc.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_RDS);
 			update_text_type_list_as_rds();
 		}
 		private void RBT_DRM_CheckedChanged(object sender, EventArgs e)
 		{
-			dorribex.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DRM);
+			rwc.Dlg_SetTabp(TAB_CTRL_TXT_EDIT, TABP_TE_DRM);
 			update_text_type_list_as_drm();
 		}
 		private void refresh_text_editor()
@@ -270,7 +270,7 @@ namespace LORDENIA
 			{
 				// The index is reset to 0 before the new maximum is set, so it always lies within
 				// the new range. The ranges are DAB 0..14, DRM 0..3 and RDS 0..2.
-				dorribex.Dlg_SetNumVal(NUM_COMP_IDX, (decimal)0);
+				rwc.Dlg_SetNumVal(NUM_COMP_IDX, (decimal)0);
 				NUM_COMP_IDX.Maximum = (decimal)14;
 				CB_LABELS_ATO_PROT.Items.Clear();
 				int ite = 0;
@@ -289,7 +289,7 @@ namespace LORDENIA
 			}
 			else if (CB_PROTOCOL.Text.Contains("DRM"))
 			{
-				dorribex.Dlg_SetNumVal(NUM_COMP_IDX, (decimal)0);
+				rwc.Dlg_SetNumVal(NUM_COMP_IDX, (decimal)0);
 				NUM_COMP_IDX.Maximum = (decimal)3;
 				CB_LABELS_ATO_PROT.Items.Clear();
 				int ite = 0;
@@ -306,7 +306,7 @@ namespace LORDENIA
 			}
 			else if (CB_PROTOCOL.Text.Contains("RDS"))
 			{
-				dorribex.Dlg_SetNumVal(NUM_COMP_IDX, (decimal)0);
+				rwc.Dlg_SetNumVal(NUM_COMP_IDX, (decimal)0);
 				NUM_COMP_IDX.Maximum = (decimal)2;
 				CB_LABELS_ATO_PROT.Items.Clear();
 				int ite = 0;
@@ -336,17 +336,17 @@ namespace LORDENIA
 				{
 					// DLS has no extended-label form, so the option is hidden and also unchecked.
 					// That keeps a stale check from selecting the E_LABEL commands.
-					dorribex.Dlg_Visible(CK_DAB_LABEL_EXT, false);
-					dorribex.Dlg_SetCk(CK_DAB_LABEL_EXT, false);
+					rwc.Dlg_Visible(CK_DAB_LABEL_EXT, false);
+					rwc.Dlg_SetCk(CK_DAB_LABEL_EXT, false);
 				}
 				else
 				{
-					dorribex.Dlg_Visible(CK_DAB_LABEL_EXT, true);
+					rwc.Dlg_Visible(CK_DAB_LABEL_EXT, true);
 				}
 			}
 			else
 			{
-				dorribex.Dlg_Visible(CK_DAB_LABEL_EXT, false);
+				rwc.Dlg_Visible(CK_DAB_LABEL_EXT, false);
 			}
 
 			//DAB ANSEMBLE
@@ -357,16 +357,16 @@ namespace LORDENIA
 				{
 					// An ensemble label is not tied to a service or component, so the index panel
 					// is hidden.
-					dorribex.Dlg_Visible(PN_SVC_IDX, false);
+					rwc.Dlg_Visible(PN_SVC_IDX, false);
 				}
 				else
 				{
-					dorribex.Dlg_Visible(PN_SVC_IDX, true);
+					rwc.Dlg_Visible(PN_SVC_IDX, true);
 				}
 			}
 			else if (CB_PROTOCOL.Text.Contains("DRM"))
 			{
-				dorribex.Dlg_Visible(PN_SVC_IDX, true);
+				rwc.Dlg_Visible(PN_SVC_IDX, true);
 			}
 		}
 		/// <summary>
@@ -384,16 +384,16 @@ namespace LORDENIA
 				{
 					if (CK_DAB_LABEL_EXT.Checked == false)
 					{
-						dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)16);
+						rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)16);
 					}
 					else
 					{
-						dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)32);
+						rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)32);
 					}
 				}
 				else if (CB_PROTOCOL.Text.Contains("DAB") && CB_LABELS_ATO_PROT.Text.Contains("DLS"))
 				{
-					dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)128);
+					rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)128);
 					gLabel_HL_MaxLimit = 32;
 				}
 			}
@@ -401,11 +401,11 @@ namespace LORDENIA
 			{
 				if (CB_LABELS_ATO_PROT.Text.Contains("SERVICE"))
 				{
-					dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)16);
+					rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)16);
 				}
 				else if (CB_PROTOCOL.Text.Contains("DRM") && CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
 				{
-					dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)128);
+					rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)128);
 					gLabel_HL_MaxLimit = 32;
 				}
 			}
@@ -413,21 +413,21 @@ namespace LORDENIA
 			{
 				if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("PS_NAME"))
 				{
-					dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)8);
+					rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)8);
 				}
 				else if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("RT/RT+"))
 				{
-					dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)64);
-					gLabel_HL_MaxLimit = (int)dorribex.Dlg_GetNumVal(NUM_TEXT_MAX_LENGTH) / 2;
+					rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)64);
+					gLabel_HL_MaxLimit = (int)rwc.Dlg_GetNumVal(NUM_TEXT_MAX_LENGTH) / 2;
 				}
 				else if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("eRT/eRT+"))
 				{
-					dorribex.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)128);
-					gLabel_HL_MaxLimit = (int)dorribex.Dlg_GetNumVal(NUM_TEXT_MAX_LENGTH) / 2;
+					rwc.Dlg_SetNumVal(NUM_TEXT_MAX_LENGTH, (decimal)128);
+					gLabel_HL_MaxLimit = (int)rwc.Dlg_GetNumVal(NUM_TEXT_MAX_LENGTH) / 2;
 				}
 			}
 			// The limits are copied into tx_rt_1 so the editor enforces the same bounds.
-			gLabel_Text_MaxLimit = (int)dorribex.Dlg_GetNumVal(NUM_TEXT_MAX_LENGTH);
+			gLabel_Text_MaxLimit = (int)rwc.Dlg_GetNumVal(NUM_TEXT_MAX_LENGTH);
 			tx_rt_1.Label_HL_MaxLimit = gLabel_HL_MaxLimit;
 			tx_rt_1.Label_Text_MaxLimit = gLabel_Text_MaxLimit;
 		}
@@ -523,7 +523,7 @@ namespace LORDENIA
 			LST_PC_FILES.SelectionMode = SelectionMode.MultiExtended;
 			// The download thread is stopped by clearing this flag, not by being aborted.
 			rmt.g_bDownThreadAlive = false;
-			dorribex.Dlg_SetPrgBar(PROG_BAR, 0);
+			rwc.Dlg_SetPrgBar(PROG_BAR, 0);
 			RTB_SCREEN.Text = "";
 			if (CK_RT.Checked)
 			{
@@ -542,7 +542,7 @@ namespace LORDENIA
 			try
 			{
 				LB_STATUS_BAR.Text = "Screen Capture thru LAN" + "\n";
-				dorribex.Dlg_SetPrgBar(PROG_BAR, 0);
+				rwc.Dlg_SetPrgBar(PROG_BAR, 0);
 				//foldselect
 				SaveFileDialog foldBr = new SaveFileDialog();
 				foldBr.Filter = "Bitmap File|*.bmp";
@@ -621,7 +621,7 @@ namespace LORDENIA
 			if (TRB_START_P.Value > 999)
 				TRB_START_P.Value = 999;
 			rmt.gRtxStartPosition = (((double)TRB_START_P.Value) / 10.0);
-			dorribex.Dlg_SetNumVal(NUM_RTX_START_VALUE, (decimal)rmt.gRtxStartPosition);
+			rwc.Dlg_SetNumVal(NUM_RTX_START_VALUE, (decimal)rmt.gRtxStartPosition);
 			rmt.gfs = (long)(((double)rmt.gflength) * ((double)TRB_START_P.Value) / 10.0 / 100.0);
 		}
 		private void link_dorribex_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -678,7 +678,7 @@ namespace LORDENIA
 					}
 				}
 			}
-			dorribex.Dlg_SetFocus(PB_SCREEN);
+			rwc.Dlg_SetFocus(PB_SCREEN);
 		}
 
 		private void LST_CAPT_BMP_SelectedIndexChanged(object sender, EventArgs e)
@@ -693,16 +693,16 @@ namespace LORDENIA
 			// The main tab is not switched while a worker thread is running.
 			if (running_thread_flag())
 				return;
-			dorribex.Dlg_SetTabp(TAB_MAIN, TAB_DRM_MRR);
+			rwc.Dlg_SetTabp(TAB_MAIN, TAB_DRM_MRR);
 			sel_main_menu();
 		}
 		private void BT_CON_INTERFERE_Click(object sender, EventArgs e)
 		{
-			con_dorribex(BT_CON_INTERFERE);
+			con_rwc(BT_CON_INTERFERE);
 		}
 		private void BT_CON_INTERFERE2_Click(object sender, EventArgs e)
 		{
-			con_dorribex(BT_CON_INTERFERE2);
+			con_rwc(BT_CON_INTERFERE2);
 		}
 		private void show_title_text(string str)
 		{

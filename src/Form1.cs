@@ -79,12 +79,12 @@ namespace LORDENIA
         /// Each test section from 7.4 to 7.9 gets its own environment object, created together with
         /// the form.
         /// </summary>
-        DrmMrrTestEnv DrmMrrTest74 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrrTest75 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrrTest76 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrrTest77 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrrTest78 = new DrmMrrTestEnv();
-        DrmMrrTestEnv DrmMrrTest79 = new DrmMrrTestEnv();
+        DrmMrrTestEnv DrmMrrTest74 = new DrmMrrTestEnv();        // 7.4:AF Frequency Response
+        DrmMrrTestEnv DrmMrrTest75 = new DrmMrrTestEnv();        // 7.5:Audio Output Power
+        DrmMrrTestEnv DrmMrrTest76 = new DrmMrrTestEnv();        // 7.6:Overall Audio Frequency Response
+        DrmMrrTestEnv DrmMrrTest77 = new DrmMrrTestEnv();        // 7.7: Audio Frequency Response Difference
+        DrmMrrTestEnv DrmMrrTest78 = new DrmMrrTestEnv();        // 7.8: Adjacent Channel Response
+        DrmMrrTestEnv DrmMrrTest79 = new DrmMrrTestEnv();        // 7.9: Alternate Channel Response
 
 
 
@@ -1452,12 +1452,12 @@ namespace LORDENIA
 
             // Designer fields stay null until InitializeComponent has run, so every control handed
             // over here, and every control touched below, must come after that call.
-            rmt = new dorribexRmt(RTB_DEBUG_1, RTB_DEBUG_2, RTB_DEBUG_3, RTB_DEBUG_4, RTB_SPY, RTB_DEBUG, CK_SHOW_DBG_MSG_PROG, CK_SHOW_DBG_MSG_SCR);
-            Audio = new DorribexAudio();
+            rmt = new rwcRmt(RTB_DEBUG_1, RTB_DEBUG_2, RTB_DEBUG_3, RTB_DEBUG_4, RTB_SPY, RTB_DEBUG, CK_SHOW_DBG_MSG_PROG, CK_SHOW_DBG_MSG_SCR);
+            aa = new rwcAa();
 
-            dorribex = new dorribexCtrl();
+            rwc = new rwcCtrl();
             // The used-disk panel starts 1 pixel wide and 18 pixels high.
-            dorribex.Dlg_Size(PN_USED_DISK, new System.Drawing.Size(1, 18));
+            rwc.Dlg_Size(PN_USED_DISK, new System.Drawing.Size(1, 18));
             remov_wait_win();
             // CB_DAB_CH must come from the designer with at least one item. With none,
             // SelectedIndex becomes −1 and Items[−1] on the next line throws outside any try
@@ -1476,35 +1476,35 @@ namespace LORDENIA
                 // when those handlers run. Nothing in this constructor sets it back.
                 gReadingTestedData_flag = 1;
 
-                dorribex.Dlg_Location(TAB_MAIN, new System.Drawing.Point(3, 20));
+                rwc.Dlg_Location(TAB_MAIN, new System.Drawing.Point(3, 20));
                 // The window size is fixed here, and the sizes below are derived from it. It must
                 // stay before them.
                 Size = new System.Drawing.Size(1366, 768);
 
-                dorribex.Dlg_SetTabp(TAB_MAIN, TABP_FILE);
+                rwc.Dlg_SetTabp(TAB_MAIN, TABP_FILE);
 
                 // Anchoring on all four sides makes TAB_MAIN grow and shrink with the form after
                 // this fixed initial sizing.
                 TAB_MAIN.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
                 // The split container's height follows the form's height: 768 − 100 = 668.
-                dorribex.Dlg_Size(splitContainer6, new System.Drawing.Size(splitContainer6.Size.Width, this.Size.Height - 100));
-                dorribex.Dlg_Location(PN_STREAMING_START_POS, new System.Drawing.Point(114, 55));
+                rwc.Dlg_Size(splitContainer6, new System.Drawing.Size(splitContainer6.Size.Width, this.Size.Height - 100));
+                rwc.Dlg_Location(PN_STREAMING_START_POS, new System.Drawing.Point(114, 55));
                 // file list panel size
-                dorribex.Dlg_Size(LST_SVR_FILES, new System.Drawing.Size(LST_SVR_FILES.Size.Width, TABP_FILE.Size.Height - 70));
+                rwc.Dlg_Size(LST_SVR_FILES, new System.Drawing.Size(LST_SVR_FILES.Size.Width, TABP_FILE.Size.Height - 70));
                 // The file lists stay 70 pixels shorter than the file tab page, which leaves room
                 // for the info panels placed underneath them.
-                dorribex.Dlg_Size(LST_PC_FILES, new System.Drawing.Size(LST_PC_FILES.Size.Width, TABP_FILE.Size.Height - 70));
-                dorribex.Dlg_Size(LST_DORRIBEX_FLIST, new System.Drawing.Size(LST_DORRIBEX_FLIST.Size.Width, TABP_FILE.Size.Height - 70));
+                rwc.Dlg_Size(LST_PC_FILES, new System.Drawing.Size(LST_PC_FILES.Size.Width, TABP_FILE.Size.Height - 70));
+                rwc.Dlg_Size(LST_RWC_FLIST, new System.Drawing.Size(LST_RWC_FLIST.Size.Width, TABP_FILE.Size.Height - 70));
                 // The tab control becomes 1366 − 20 = 1346 wide and 768 − 80 = 688 high.
-                dorribex.Dlg_Size(TAB_MAIN, new System.Drawing.Size(this.Size.Width - 20, this.Size.Height - 80));
+                rwc.Dlg_Size(TAB_MAIN, new System.Drawing.Size(this.Size.Width - 20, this.Size.Height - 80));
 
                 //item info panel
-                dorribex.Dlg_Location(PN_SVRFILE_INFO_PANEL, new System.Drawing.Point(LST_SVR_FILES.Location.X, LST_SVR_FILES.Location.Y + LST_SVR_FILES.Size.Height + 3));
+                rwc.Dlg_Location(PN_SVRFILE_INFO_PANEL, new System.Drawing.Point(LST_SVR_FILES.Location.X, LST_SVR_FILES.Location.Y + LST_SVR_FILES.Size.Height + 3));
                 // Each info panel sits 3 pixels below its file list and reads the list's height,
                 // so it must be positioned after the lists are sized. If a list is resized later,
                 // its panel has to be moved again.
-                dorribex.Dlg_Location(PN_PCFILE_INFO_PANEL, new System.Drawing.Point(LST_PC_FILES.Location.X, LST_PC_FILES.Location.Y + LST_PC_FILES.Size.Height + 3));
-                dorribex.Dlg_Location(PN_RWCFILE_INFO_PANEL, new System.Drawing.Point(LST_DORRIBEX_FLIST.Location.X, LST_DORRIBEX_FLIST.Location.Y + LST_DORRIBEX_FLIST.Size.Height + 3));
+                rwc.Dlg_Location(PN_PCFILE_INFO_PANEL, new System.Drawing.Point(LST_PC_FILES.Location.X, LST_PC_FILES.Location.Y + LST_PC_FILES.Size.Height + 3));
+                rwc.Dlg_Location(PN_RWCFILE_INFO_PANEL, new System.Drawing.Point(LST_RWC_FLIST.Location.X, LST_RWC_FLIST.Location.Y + LST_RWC_FLIST.Size.Height + 3));
 
                 // With DropDownList the user can only pick one of the listed values and cannot
                 // type, so the box's text always matches an item.
@@ -1579,11 +1579,11 @@ namespace LORDENIA
                 CB_DRM_MRR_7_7_SAVE.DataSource = item_4_drm_save;
 
                 /* for main menu button ui */
-                dorribex.Dlg_SetBkImg(BT_FILE, bt_menu_img_sel);
+                rwc.Dlg_SetBkImg(BT_FILE, bt_menu_img_sel);
 
                 // The 2100 panel is placed exactly over the 2010 panel, so the two overlap and
                 // only one of them should be visible at a time.
-                PN_DORRIBEX2100_CMD_OPT.Location = PN_DORRIBEX2010_CMD_OPT.Location; /* The DORRIBEX2100F doesn't use REQUIRED_PARAMS */
+                PN_RWC2100_CMD_OPT.Location = PN_RWC2010_CMD_OPT.Location; /* The DORRIBEX2100F doesn't use REQUIRED_PARAMS */
 
 
                 set_app_header_text("DORRIBEX2010x");
@@ -1715,52 +1715,52 @@ namespace LORDENIA
             xw = 100;
             yw = 340;
 
-            dorribex.Dlg_Size(GRB_FM1_STEREO_PARAMS, new System.Drawing.Size(yw, h));
-            dorribex.Dlg_Size(GRB_FM1_FILE_PARAMS, new System.Drawing.Size(yw, h));
-            dorribex.Dlg_Size(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Size(yw, h));
-            dorribex.Dlg_Size(GRB_FM1_MONO_PARAMS, new System.Drawing.Size(yw, h));
+            rwc.Dlg_Size(GRB_FM1_STEREO_PARAMS, new System.Drawing.Size(yw, h));
+            rwc.Dlg_Size(GRB_FM1_FILE_PARAMS, new System.Drawing.Size(yw, h));
+            rwc.Dlg_Size(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Size(yw, h));
+            rwc.Dlg_Size(GRB_FM1_MONO_PARAMS, new System.Drawing.Size(yw, h));
 
             // yw (340) is used here as the X coordinate and xw (100) as the Y coordinate. Only the
             // Y of 100 survives, because the centring calls below replace X but read Location.Y
             // back. Keep these calls above the centring calls.
-            dorribex.Dlg_Location(GRB_FM1_STEREO_PARAMS, new System.Drawing.Point(yw, xw));
-            dorribex.Dlg_Location(GRB_FM1_FILE_PARAMS, new System.Drawing.Point(yw, xw));
-            dorribex.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Point(yw, xw));
-            dorribex.Dlg_Location(GRB_FM1_MONO_PARAMS, new System.Drawing.Point(yw, xw));
+            rwc.Dlg_Location(GRB_FM1_STEREO_PARAMS, new System.Drawing.Point(yw, xw));
+            rwc.Dlg_Location(GRB_FM1_FILE_PARAMS, new System.Drawing.Point(yw, xw));
+            rwc.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Point(yw, xw));
+            rwc.Dlg_Location(GRB_FM1_MONO_PARAMS, new System.Drawing.Point(yw, xw));
 
             // This centres each group horizontally in PN_FM and keeps the Y set just above. With a
             // 470-wide PN_FM and a 340-wide group, X = 470/2 − 340/2 = 235 − 170 = 65. Integer
             // division rounds down when a width is odd.
-            dorribex.Dlg_Location(GRB_FM1_STEREO_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_STEREO_PARAMS.Size.Width / 2, GRB_FM1_STEREO_PARAMS.Location.Y));
-            dorribex.Dlg_Location(GRB_FM1_FILE_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_FILE_PARAMS.Size.Width / 2, GRB_FM1_FILE_PARAMS.Location.Y));
-            dorribex.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_SWEEP_PARAMS.Size.Width / 2, GRB_FM1_SWEEP_PARAMS.Location.Y));
-            dorribex.Dlg_Location(GRB_FM1_MONO_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_MONO_PARAMS.Size.Width / 2, GRB_FM1_MONO_PARAMS.Location.Y));
+            rwc.Dlg_Location(GRB_FM1_STEREO_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_STEREO_PARAMS.Size.Width / 2, GRB_FM1_STEREO_PARAMS.Location.Y));
+            rwc.Dlg_Location(GRB_FM1_FILE_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_FILE_PARAMS.Size.Width / 2, GRB_FM1_FILE_PARAMS.Location.Y));
+            rwc.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_SWEEP_PARAMS.Size.Width / 2, GRB_FM1_SWEEP_PARAMS.Location.Y));
+            rwc.Dlg_Location(GRB_FM1_MONO_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_MONO_PARAMS.Size.Width / 2, GRB_FM1_MONO_PARAMS.Location.Y));
 
-            dorribex.Dlg_Size(GRB_AM1_FILE_PARAMS, new System.Drawing.Size(yw, h));
-            dorribex.Dlg_Size(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Size(yw, h));
-            dorribex.Dlg_Size(GRB_AM1_MONO_PARAMS, new System.Drawing.Size(yw, h));
+            rwc.Dlg_Size(GRB_AM1_FILE_PARAMS, new System.Drawing.Size(yw, h));
+            rwc.Dlg_Size(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Size(yw, h));
+            rwc.Dlg_Size(GRB_AM1_MONO_PARAMS, new System.Drawing.Size(yw, h));
 
-            dorribex.Dlg_Location(GRB_AM1_FILE_PARAMS, new System.Drawing.Point(yw, xw));
-            dorribex.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Point(yw, xw));
-            dorribex.Dlg_Location(GRB_AM1_MONO_PARAMS, new System.Drawing.Point(yw, xw));
+            rwc.Dlg_Location(GRB_AM1_FILE_PARAMS, new System.Drawing.Point(yw, xw));
+            rwc.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Point(yw, xw));
+            rwc.Dlg_Location(GRB_AM1_MONO_PARAMS, new System.Drawing.Point(yw, xw));
 
-            dorribex.Dlg_Location(GRB_AM1_FILE_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_AM1_FILE_PARAMS.Size.Width / 2, GRB_FM1_FILE_PARAMS.Location.Y));
-            dorribex.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_AM1_SWEEP_PARAMS.Size.Width / 2, GRB_AM1_SWEEP_PARAMS.Location.Y));
-            dorribex.Dlg_Location(GRB_AM1_MONO_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_AM1_MONO_PARAMS.Size.Width / 2, GRB_AM1_MONO_PARAMS.Location.Y));
+            rwc.Dlg_Location(GRB_AM1_FILE_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_AM1_FILE_PARAMS.Size.Width / 2, GRB_FM1_FILE_PARAMS.Location.Y));
+            rwc.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_AM1_SWEEP_PARAMS.Size.Width / 2, GRB_AM1_SWEEP_PARAMS.Location.Y));
+            rwc.Dlg_Location(GRB_AM1_MONO_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_AM1_MONO_PARAMS.Size.Width / 2, GRB_AM1_MONO_PARAMS.Location.Y));
 
             // The RDS file group takes the same 340 width but keeps its designer height. Its X
             // centres a 340-wide box in PN_FM.
-            dorribex.Dlg_Size(GRB_RDS1_FILE, new System.Drawing.Size(yw, GRB_RDS1_FILE.Size.Height));
+            rwc.Dlg_Size(GRB_RDS1_FILE, new System.Drawing.Size(yw, GRB_RDS1_FILE.Size.Height));
 
-            dorribex.Dlg_Location(GRB_RDS1_FILE, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_FILE_PARAMS.Size.Width / 2, GRB_RDS1_FILE.Location.Y));
+            rwc.Dlg_Location(GRB_RDS1_FILE, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_FILE_PARAMS.Size.Width / 2, GRB_RDS1_FILE.Location.Y));
 
             // The negative location puts the top 25 and left 5 pixels of TAB_FM_AM outside its
             // parent, where they are clipped from view.
-            dorribex.Dlg_Location(TAB_FM_AM, new System.Drawing.Point(-5, -25));
+            rwc.Dlg_Location(TAB_FM_AM, new System.Drawing.Point(-5, -25));
             // At X = −5 and 480 wide, the tab control spans −5 to 475. Inside the 470-wide
             // PN_FM_AM set on the next line, 5 pixels are also clipped on the right.
-            dorribex.Dlg_Size(TAB_FM_AM, new System.Drawing.Size(480, 374));
-            dorribex.Dlg_Size(PN_FM_AM, new System.Drawing.Size(470, PN_FM_AM.Size.Height));
+            rwc.Dlg_Size(TAB_FM_AM, new System.Drawing.Size(480, 374));
+            rwc.Dlg_Size(PN_FM_AM, new System.Drawing.Size(470, PN_FM_AM.Size.Height));
 
             // Both lengths start at 0 before the form components are loaded.
             tx_rt_1.valid_bd_leng = 0;

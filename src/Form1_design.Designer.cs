@@ -613,7 +613,7 @@ namespace LORDENIA
 			// BT_GET_FLIST_FR_FTP
 			this.BT_GET_FLIST_FR_FTP.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.BT_GET_FLIST_FR_FTP.BackColor = System.Drawing.Color.White;
-			this.BT_GET_FLIST_FR_FTP.BackgroundImage = global::RWC2010x_App.Properties.Resources.listup3;
+			this.BT_GET_FLIST_FR_FTP.BackgroundImage = global::MelvaTia.Properties.Resources.listup3;
 			this.BT_GET_FLIST_FR_FTP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.BT_GET_FLIST_FR_FTP.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.BT_GET_FLIST_FR_FTP.Font = new System.Drawing.Font("Calibri", 11F, System.Drawing.FontStyle.Bold);
@@ -786,7 +786,7 @@ namespace LORDENIA
 			// BT_SHOW_STREAMING_PN
 			this.BT_SHOW_STREAMING_PN.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.BT_SHOW_STREAMING_PN.BackColor = System.Drawing.Color.White;
-			this.BT_SHOW_STREAMING_PN.BackgroundImage = global::RWC2010x_App.Properties.Resources.streaming1;
+			this.BT_SHOW_STREAMING_PN.BackgroundImage = global::MelvaTia.Properties.Resources.streaming1;
 			this.BT_SHOW_STREAMING_PN.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.BT_SHOW_STREAMING_PN.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.BT_SHOW_STREAMING_PN.Font = new System.Drawing.Font("Calibri", 11F, System.Drawing.FontStyle.Bold);
@@ -803,7 +803,7 @@ namespace LORDENIA
 			// BT_GET_FLIST_PC
 			this.BT_GET_FLIST_PC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
 			this.BT_GET_FLIST_PC.BackColor = System.Drawing.Color.White;
-			this.BT_GET_FLIST_PC.BackgroundImage = global::RWC2010x_App.Properties.Resources.listup3;
+			this.BT_GET_FLIST_PC.BackgroundImage = global::MelvaTia.Properties.Resources.listup3;
 			this.BT_GET_FLIST_PC.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.BT_GET_FLIST_PC.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.BT_GET_FLIST_PC.Font = new System.Drawing.Font("Calibri", 11F, System.Drawing.FontStyle.Bold);

@@ -559,7 +559,7 @@ namespace LORDENIA
             PN_DIAGNOSE.BackColor = Color.White;
             PN_DIAGNOSE.BorderStyle = BorderStyle.FixedSingle;
             PN_DIAGNOSE.Controls.Add(PB_CD);
-            PN_DIAGNOSE.Controls.Add(PB_DORRIBEX);
+            PN_DIAGNOSE.Controls.Add(PB_RWC);
             PN_DIAGNOSE.Controls.Add(PN_STREAMING_START_POS);
             PN_DIAGNOSE.Controls.Add(LB_ESTIMATED_TIME);
             PN_DIAGNOSE.Controls.Add(LB_RT_TX_FNAME);
@@ -572,15 +572,15 @@ namespace LORDENIA
             PN_DIAGNOSE.Size = new Size(358, 186);
             PN_DIAGNOSE.TabIndex = 94;
             // 
-            // PB_DORRIBEX
+            // PB_RWC
             // 
-            PB_DORRIBEX.Image = (Image)resources.GetObject("PB_DORRIBEX.Image");
-            PB_DORRIBEX.Location = new Point(264, 88);
-            PB_DORRIBEX.Name = "PB_DORRIBEX";
-            PB_DORRIBEX.Size = new Size(85, 41);
-            PB_DORRIBEX.SizeMode = PictureBoxSizeMode.StretchImage;
-            PB_DORRIBEX.TabIndex = 32;
-            PB_DORRIBEX.TabStop = false;
+            PB_RWC.Image = (Image)resources.GetObject("PB_RWC.Image");
+            PB_RWC.Location = new Point(264, 88);
+            PB_RWC.Name = "PB_RWC";
+            PB_RWC.Size = new Size(85, 41);
+            PB_RWC.SizeMode = PictureBoxSizeMode.StretchImage;
+            PB_RWC.TabIndex = 32;
+            PB_RWC.TabStop = false;
             // 
             // PB_CD
             // 
@@ -676,7 +676,7 @@ namespace LORDENIA
             // 
             // PN_CNTS_DOWN_STAT
             // 
-            PN_CNTS_DOWN_STAT.Controls.Add(LB_DL_FILE_2_DORRIBEX_ELPS_T);
+            PN_CNTS_DOWN_STAT.Controls.Add(LB_DL_FILE_2_RWC_ELPS_T);
             PN_CNTS_DOWN_STAT.Controls.Add(PROG_CNTS_FILE_TOTAL);
             PN_CNTS_DOWN_STAT.Controls.Add(PROG_BAR);
             PN_CNTS_DOWN_STAT.Controls.Add(LB_CNTS_FILES_NUM);
@@ -688,16 +688,16 @@ namespace LORDENIA
             PN_CNTS_DOWN_STAT.Size = new Size(198, 78);
             PN_CNTS_DOWN_STAT.TabIndex = 70;
             // 
-            // LB_DL_FILE_2_DORRIBEX_ELPS_T
+            // LB_DL_FILE_2_RWC_ELPS_T
             // 
-            LB_DL_FILE_2_DORRIBEX_ELPS_T.AutoSize = true;
-            LB_DL_FILE_2_DORRIBEX_ELPS_T.Font = new Font("Calibri", 8F);
-            LB_DL_FILE_2_DORRIBEX_ELPS_T.ForeColor = Color.DimGray;
-            LB_DL_FILE_2_DORRIBEX_ELPS_T.Location = new Point(50, 60);
-            LB_DL_FILE_2_DORRIBEX_ELPS_T.Name = "LB_DL_FILE_2_DORRIBEX_ELPS_T";
-            LB_DL_FILE_2_DORRIBEX_ELPS_T.Size = new Size(98, 13);
-            LB_DL_FILE_2_DORRIBEX_ELPS_T.TabIndex = 49;
-            LB_DL_FILE_2_DORRIBEX_ELPS_T.Text = "Elapsed time : 0 Sec";
+            LB_DL_FILE_2_RWC_ELPS_T.AutoSize = true;
+            LB_DL_FILE_2_RWC_ELPS_T.Font = new Font("Calibri", 8F);
+            LB_DL_FILE_2_RWC_ELPS_T.ForeColor = Color.DimGray;
+            LB_DL_FILE_2_RWC_ELPS_T.Location = new Point(50, 60);
+            LB_DL_FILE_2_RWC_ELPS_T.Name = "LB_DL_FILE_2_RWC_ELPS_T";
+            LB_DL_FILE_2_RWC_ELPS_T.Size = new Size(98, 13);
+            LB_DL_FILE_2_RWC_ELPS_T.TabIndex = 49;
+            LB_DL_FILE_2_RWC_ELPS_T.Text = "Elapsed time : 0 Sec";
             // 
             // PROG_CNTS_FILE_TOTAL
             // 
@@ -836,7 +836,7 @@ namespace LORDENIA
             PN_CON_STATUS_BAR.BorderStyle = BorderStyle.FixedSingle;
             PN_CON_STATUS_BAR.Controls.Add(LB_TIME_WATCH);
             PN_CON_STATUS_BAR.Controls.Add(LB_THREAD_STAT);
-            PN_CON_STATUS_BAR.Controls.Add(link_dorribex);
+            PN_CON_STATUS_BAR.Controls.Add(link_rwc);
             PN_CON_STATUS_BAR.Controls.Add(label12);
             PN_CON_STATUS_BAR.Controls.Add(LK_WEBHARD);
             PN_CON_STATUS_BAR.Controls.Add(LB_STATUS_BAR);
@@ -869,20 +869,20 @@ namespace LORDENIA
             LB_THREAD_STAT.Size = new Size(0, 14);
             LB_THREAD_STAT.TabIndex = 49;
             // 
-            // link_dorribex
+            // link_rwc
             // 
-            link_dorribex.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            link_dorribex.AutoSize = true;
-            link_dorribex.DisabledLinkColor = Color.White;
-            link_dorribex.ForeColor = Color.White;
-            link_dorribex.LinkColor = Color.SkyBlue;
-            link_dorribex.Location = new Point(216, 0);
-            link_dorribex.Name = "link_dorribex";
-            link_dorribex.Size = new Size(201, 17);
-            link_dorribex.TabIndex = 48;
-            link_dorribex.TabStop = true;
-            link_dorribex.Text = "https://www.vendor.example/";
-            link_dorribex.LinkClicked += new LinkLabelLinkClickedEventHandler(link_dorribex_LinkClicked);
+            link_rwc.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            link_rwc.AutoSize = true;
+            link_rwc.DisabledLinkColor = Color.White;
+            link_rwc.ForeColor = Color.White;
+            link_rwc.LinkColor = Color.SkyBlue;
+            link_rwc.Location = new Point(216, 0);
+            link_rwc.Name = "link_rwc";
+            link_rwc.Size = new Size(201, 17);
+            link_rwc.TabIndex = 48;
+            link_rwc.TabStop = true;
+            link_rwc.Text = "https://www.vendor.example/";
+            link_rwc.LinkClicked += new LinkLabelLinkClickedEventHandler(link_dorribex_LinkClicked);
             // 
             // label12
             // 

@@ -2,7 +2,6 @@ using Exocortex.DSP;
 using System.Security.Policy;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using static LORDENIA.ConfPrgDlg;
 
 namespace LORDENIA
 {

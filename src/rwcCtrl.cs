@@ -378,7 +378,7 @@ namespace LORDENIA
             {
             }
         }
-        public void Dlg_SetCk(CheckBox ctrl, bool ck)
+        public void Dlg_SetCk(CheckBox ctrl, bool my_flag)
         {
             try
             {
@@ -389,11 +389,11 @@ namespace LORDENIA
 
                 if (ctrl.InvokeRequired)
                 {
-                    ctrl.Invoke(_CkSetter, new object[] { ctrl, ck });
+                    ctrl.Invoke(_CkSetter, new object[] { ctrl, my_flag });
                 }
                 else
                 {
-                    ctrl.Checked = ck;
+                    ctrl.Checked = my_flag;
                 }
             }
             catch
@@ -426,7 +426,7 @@ namespace LORDENIA
         /// Showing a control also raises it in z-order, and hiding it lowers it, so overlapping
         /// panels swap correctly.
         /// </summary>
-        public void Dlg_Visible(Control ctrl, bool en)
+        public void Dlg_Visible(Control ctrl, bool my_flag)
         {
             try
             {
@@ -437,12 +437,12 @@ namespace LORDENIA
 
                 if (ctrl.InvokeRequired)
                 {
-                    ctrl.Invoke(_VisSetter, new object[] { ctrl, en });
+                    ctrl.Invoke(_VisSetter, new object[] { ctrl, my_flag });
                 }
                 else
                 {
-                    ctrl.Visible = en;
-                    if(en)
+                    ctrl.Visible = my_flag;
+                    if(my_flag)
                         ctrl.BringToFront();
                     else
                         ctrl.SendToBack();
