@@ -902,7 +902,7 @@ namespace LORDENIA
             this.groupBox9.Size = new System.Drawing.Size(548, 648);
             this.groupBox9.TabIndex = 117;
             this.groupBox9.TabStop = false;
-            this.groupBox9.Text = " DRM MRR TEST ITEMS";
+            this.groupBox9.Text = "    DRM MRR TEST ITEMS";
             // 
             // panel9
             // 

@@ -332,7 +332,6 @@ namespace LORDENIA
         string exchange(Socket sock, string cmd, bool wantReply)
         {
             RichTextBox box = log_box(sock, cmd);
-            log(box, 0, "> " + cmd);
             if (sock == null)
             {
                 log(rtbDbg, 2, "rmt: no socket for \"" + cmd + "\"");
@@ -343,6 +342,7 @@ namespace LORDENIA
             {
                 lock (sockLocks.GetValue(sock, k => new object()))
                 {
+                    log(box, 0, "> " + cmd);
                     bool u1 = (sock == rwcSock1);
                     if (u1) enter_unit1();
                     try
@@ -474,15 +474,13 @@ namespace LORDENIA
         /// <summary>
         /// FILE_BEGIN (u32 size, u8 kind: 0 store, 1 stream, UTF-8 name), FILE_DATA chunks
         /// (u32 offset + up to 1024 bytes; the reply's status and u32 next offset say where to go
-        /// on), FILE_END; FILE_ABORT when stopped or failed. Each exchange is retried 3 times.
+        /// on), FILE_END; FILE_ABORT when stopped or failed. An exchange that times out is tried
+        /// again, 4 attempts in all.
         /// </summary>
         int file_xfer(string path, byte kind)
         {
             Socket sock = rwcSock1;
             RichTextBox box = tap_sel == 3 ? rtbSpy : rtbUnit[0];
-            byte[] abort = new byte[4];
-            put16(abort, 0, FILE_ABORT);
-            put16(abort, 2, 4);
             int ret = 0;
             int shown = -1;
             try
@@ -529,23 +527,19 @@ namespace LORDENIA
                             log(rtbDbg, 1, "FILE " + fxDnProg.ToString("F1") + "% (" + gfs + "/" + gflength + ")");
                         }
                     }
-                    if (ret == 0 && off >= gflength)
-                    {
-                        byte[] fin = new byte[4];
-                        put16(fin, 0, FILE_END);
-                        put16(fin, 2, 4);
-                        rep = file_exchange(sock, fin, 4, 1, 4);
-                        if (rep == null || rep[0] != 0)
-                            ret = 5;
-                    }
-                    else
-                        file_exchange(sock, abort, 4, 1, 1);
+                    // FILE_END after the last byte, else FILE_ABORT (one try).
+                    bool done = ret == 0 && off >= gflength;
+                    byte[] fin = new byte[4];
+                    put16(fin, 0, done ? FILE_END : FILE_ABORT);
+                    put16(fin, 2, 4);
+                    rep = file_exchange(sock, fin, 4, 1, done ? 4 : 1);
+                    if (done && (rep == null || rep[0] != 0))
+                        ret = 5;
                 }
             }
             catch (Exception ex)
             {
                 log(rtbDbg, 2, "rmt: file " + path + " " + ex.Message);
-                try { if (sock != null) file_exchange(sock, abort, 4, 1, 1); } catch { }
                 ret = -1;
             }
             log(box, ret == 0 ? 1 : 2, "< FILE " + (ret == 0 ? "OK" : "FAILED (" + ret + ")"));
