@@ -574,6 +574,8 @@ namespace LORDENIA
 				if (fileSave_result == DialogResult.OK)
 				{
 					string foldPath = foldBr.FileName;
+					// Mono's native Bitmap.Save takes '\' literally (MONO_IOMAP does not reach it).
+					foldBr.FileName = foldPath.Replace('\\', Path.DirectorySeparatorChar);
 					if (LB_EQP_1.Text.Contains("2010C"))
 					{
 						// The 2010C model uses img_data2; every other model uses img_data1.
