@@ -361,13 +361,13 @@ namespace LORDENIA
                             if (n > 0 && Array.IndexOf(buf, (byte)0, 0, n) < 0)
                                 res = Encoding.UTF8.GetString(buf, 0, n);
                         }
+                        log(box, res == null ? 2 : 1, res == null ? "< (timeout)" : "< " + res.TrimEnd('\r', '\n'));
                     }
                     finally
                     {
                         if (u1) gCommanding_flag = 0;
                     }
                 }
-                log(box, res == null ? 2 : 1, res == null ? "< (timeout)" : "< " + res.TrimEnd('\r', '\n'));
             }
             catch (Exception ex)
             {
