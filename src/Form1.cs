@@ -79,12 +79,12 @@ namespace LORDENIA
         /// Each test section from 7.4 to 7.9 gets its own environment object, created together with
         /// the form.
         /// </summary>
-        DrmMrrTestEnv DrmMrrTest74 = new DrmMrrTestEnv();        // 7.4:AF Frequency Response
-        DrmMrrTestEnv DrmMrrTest75 = new DrmMrrTestEnv();        // 7.5:Audio Output Power
-        DrmMrrTestEnv DrmMrrTest76 = new DrmMrrTestEnv();        // 7.6:Overall Audio Frequency Response
-        DrmMrrTestEnv DrmMrrTest77 = new DrmMrrTestEnv();        // 7.7: Audio Frequency Response Difference
-        DrmMrrTestEnv DrmMrrTest78 = new DrmMrrTestEnv();        // 7.8: Adjacent Channel Response
-        DrmMrrTestEnv DrmMrrTest79 = new DrmMrrTestEnv();        // 7.9: Alternate Channel Response
+        DrmMrrTestEnv DrmMrrTest74 = new DrmMrrTestEnv();
+        DrmMrrTestEnv DrmMrrTest75 = new DrmMrrTestEnv();
+        DrmMrrTestEnv DrmMrrTest76 = new DrmMrrTestEnv();
+        DrmMrrTestEnv DrmMrrTest77 = new DrmMrrTestEnv();
+        DrmMrrTestEnv DrmMrrTest78 = new DrmMrrTestEnv();
+        DrmMrrTestEnv DrmMrrTest79 = new DrmMrrTestEnv();
 
 
 
