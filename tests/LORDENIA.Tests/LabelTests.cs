@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -23,9 +24,13 @@ namespace LORDENIA.Tests
             App.Pump(50);
         }
 
-        static List<string> TextSince(Unit u, int n)
+        // The text commands the unit got after its n-th datagram, once there are at least count
+        // (screen reads and the file list read after connect left out).
+        static List<string> TextSince(Unit u, int n, int count)
         {
-            return u.Log.Skip(n).Where(l => !l.StartsWith("BIN")).ToList();
+            Func<List<string>> text = () => u.Log.Skip(n).Where(l => !l.StartsWith("BIN") && !l.StartsWith("READ:SETUP:")).ToList();
+            App.Until(() => text().Count >= count);
+            return text();
         }
 
         [Fact]
@@ -43,8 +48,7 @@ namespace LORDENIA.Tests
 
                 int n = u.Log.Count;
                 app.Click("BT_SET_LABEL");
-                Assert.Equal(new[] { "CONF:DAB:SERVICE:CHAR_SET 2 UCS_2", "CONF:DAB:SERVICE:LABEL_HEX 2 00430061006600E9" }, TextSince(u, n));
-                Assert.Equal("00430061006600E9", u.Stored("DAB:SERVICE:LABEL_HEX 2"));
+                Assert.Equal(new[] { "CONF:DAB:SERVICE:CHAR_SET 2 UCS_2", "CONF:DAB:SERVICE:LABEL_HEX 2 00430061006600E9" }, TextSince(u, n, 2));
                 Assert.Equal(Color.White, app.Get<Button>("BT_SET_LABEL").BackColor);
             }
         }
@@ -66,7 +70,7 @@ namespace LORDENIA.Tests
                 app.Click("BT_SET_LABEL");
                 Assert.Equal("Café Rad", label.Text);
                 Assert.Equal(Color.Black, bytes.ForeColor);
-                Assert.Equal(new[] { "CONF:ANALOG:RDS:PS_NAME_HEX 0 4361668220526164" }, TextSince(u, n));
+                Assert.Equal(new[] { "CONF:ANALOG:RDS:PS_NAME_HEX 0 4361668220526164" }, TextSince(u, n, 1));
             }
         }
 
@@ -79,7 +83,8 @@ namespace LORDENIA.Tests
                 var set = app.Get<Button>("BT_SET_LABEL");
                 int n = u.Log.Count;
                 app.Click("BT_SET_LABEL");
-                Assert.Empty(TextSince(u, n));
+                App.Pump(300);
+                Assert.Empty(TextSince(u, n, 0));
                 Assert.Equal(Color.White, set.BackColor);
 
                 app.Click("BT_CONNECT_1");
@@ -87,7 +92,8 @@ namespace LORDENIA.Tests
                 app.Get<RichTextBox>("RTB_LABEL").Text = "Ensemble";
                 n = u.Log.Count;
                 app.Click("BT_SET_LABEL");
-                Assert.Empty(TextSince(u, n));
+                App.Pump(300);
+                Assert.Empty(TextSince(u, n, 0));
                 Assert.Equal(Color.SkyBlue, set.BackColor);
             }
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -28,9 +29,13 @@ namespace LORDENIA.Tests
             App.Pump(100);
         }
 
-        static List<string> TextSince(Unit u, int n)
+        // The text commands the unit got after its n-th datagram, once there are at least count
+        // (screen reads and the file list read after connect left out).
+        static List<string> TextSince(Unit u, int n, int count)
         {
-            return u.Log.Skip(n).Where(l => !l.StartsWith("BIN")).ToList();
+            Func<List<string>> text = () => u.Log.Skip(n).Where(l => !l.StartsWith("BIN") && !l.StartsWith("READ:SETUP:")).ToList();
+            App.Until(() => text().Count >= count);
+            return text();
         }
 
         [Fact]
@@ -46,7 +51,7 @@ namespace LORDENIA.Tests
 
                 int n = u.Log.Count;
                 Raise(pb, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, pb.Width / 4, pb.Height / 4, 0));
-                var touch = TextSince(u, n).Single().Split(' ');
+                var touch = TextSince(u, n, 1).Single().Split(' ');
                 Assert.Equal("EXEC:TOUCH", touch[0]);
                 Assert.InRange(int.Parse(touch[1]), 198, 200);
                 Assert.InRange(int.Parse(touch[2]), 118, 120);
@@ -55,7 +60,7 @@ namespace LORDENIA.Tests
                 Raise(pb, "OnKeyUp", new KeyEventArgs(Keys.D5));
                 app.Click("BT_M5");
                 app.Click("BT_POW");
-                Assert.Equal(new[] { "KEY:5", "KEY:MENU", "KEY:POWER" }, TextSince(u, n));
+                Assert.Equal(new[] { "KEY:5", "KEY:MENU", "KEY:POWER" }, TextSince(u, n, 3));
                 Assert.Empty(app.Messages);
             }
         }
@@ -70,7 +75,7 @@ namespace LORDENIA.Tests
                 // the second sub-tab of the 480x272 screen (x 120..240, y 240..272) in key mode NORMAL
                 int n = u.Log.Count;
                 Raise(pb, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, pb.Width * 180 / 480, pb.Height * 256 / 272, 0));
-                Assert.Equal(new[] { "READ:KEY_MODE?", "KEY:S2", "KEY:TESTER_MODE?" }, TextSince(u, n));
+                Assert.Equal(new[] { "READ:KEY_MODE?", "KEY:S2", "KEY:TESTER_MODE?" }, TextSince(u, n, 3));
 
                 app.Click("BT_CONNECT_1");
                 App.Until(() => app.Get<Button>("BT_CONNECT_1").Text == "CONNECT");
@@ -78,7 +83,7 @@ namespace LORDENIA.Tests
                 Raise(pb, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, pb.Width * 180 / 480, pb.Height * 256 / 272, 0));
                 Raise(pb, "OnKeyUp", new KeyEventArgs(Keys.D5));
                 App.Pump(300);
-                Assert.Empty(TextSince(u, n));
+                Assert.Empty(TextSince(u, n, 0));
             }
         }
 
