@@ -819,10 +819,11 @@ namespace LORDENIA
         {
 
             ComboBox cmbBox = sender as ComboBox;
-            // A new Calibri 9 font is created and assigned to the combo box on every item draw.
+            // A new Calibri 9 font is created on every item draw and assigned to the combo box
+            // only when it differs, since Mono repaints on every Font assignment.
             Font fonts = new Font("Calibri", 9);
 
-            cmbBox.Font = fonts;
+            if (!cmbBox.Font.Equals(fonts)) cmbBox.Font = fonts;
 
             if (cmbBox != null)
             {

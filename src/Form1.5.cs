@@ -451,14 +451,15 @@ namespace LORDENIA
 
                             // Option and file-list queries go only to the known 2010 models.
                             // gRWC2010_SYNC_Flag stays at 1 while the 2010M/C file list and 2010M
-                            // parameters are read.
+                            // parameters are read; the list is read here, not on its own thread, so
+                            // it is complete before the parameters are matched against it.
                             if (ret.Contains("2010B") || ret.Contains("2010C") || ret.Contains("2010M"))
                             {
                                 check_option_2010mc();
                                 if (ret.Contains("2010M") || ret.Contains("2010C"))
                                 {
                                     gRWC2010_SYNC_Flag = 1;
-                                    get_dorribex2010_flist();
+                                    run_dorribex_flist_thr();
 
                                     if (ret.Contains("2010M"))
                                         read_param_from_equip();

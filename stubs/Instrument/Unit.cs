@@ -412,7 +412,8 @@ namespace Instrument
         }
 
         // u16 N, then N records of left and right 24-bit signed LE samples: a tone at the configured
-        // audio frequency (kHz; FM, or AM in AM mode) at 48 kS/s, amplitude 1 000 000.
+        // audio frequency (kHz; FM, or AM in AM mode) at 44.1 kS/s (the rate the program's spectrum
+        // axis assumes, aa._ADO_FS_), amplitude 1 000 000.
         byte[] Audio()
         {
             const int N = 340;
@@ -424,7 +425,7 @@ namespace Instrument
             r[0] = N & 0xFF; r[1] = N >> 8;
             for (int i = 0; i < N; i++)
             {
-                double t = (audioPos + i) / 48000.0;
+                double t = (audioPos + i) / 44100.0;
                 int l = (int)(1000000 * Math.Sin(2 * Math.PI * fl * t)), rr = (int)(1000000 * Math.Sin(2 * Math.PI * fr * t));
                 for (int b = 0; b < 3; b++) { r[2 + i * 6 + b] = (byte)(l >> (8 * b)); r[5 + i * 6 + b] = (byte)(rr >> (8 * b)); }
             }
