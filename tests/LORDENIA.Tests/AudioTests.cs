@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Xunit;
+
+namespace LORDENIA.Tests
+{
+    /// <summary>The audio analyzer (AUDIO ANALYZER tab, issue 19).</summary>
+    public class AudioTests
+    {
+        // The points a series was bound to (the chart stand-in keeps them in an internal array).
+        static double[] Y(Series s)
+        {
+            return (double[])typeof(DataPointCollection).GetField("y", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(s.Points);
+        }
+
+        [Fact]
+        public void Start_draws_the_instruments_tone_and_its_spectrum_and_stop_disables_the_analyzer()
+        {
+            using (var app = new App())
+            {
+                var u = app.Unit(1, "2010C");
+                u.SetOption("AUDIO", true);
+                PlayerTests.Conf(u, "ANALOG:FM:AUDIO_FREQ", "3");   // the stand-in's tone, kHz
+                app.Connect(u);
+                app.Click("BT_AUDIO_ANALYZER");
+                app.Click("BT_ADO_START");
+                Assert.Equal("YES", u.Stored("AUDIO:ENABLE"));
+
+                Series left = app.Get<Chart>("CHR_AUDIO_SIGNAL").Series["LEFT"], right = app.Get<Chart>("CHR_AUDIO_SIGNAL").Series["RIGHT"];
+                Series spec = app.Get<Chart>("CHR_AUDIO_SPEC").Series["SPECTRUM"];
+                App.Until(() => left.Points.Count == 1024 && spec.Points.Count > 0, 15000);
+                // Samples of a 3 kHz sine at 44.1 kS/s, 1 000 000 scaled to 0.5: y[i-1] + y[i+1] = 2 cos(w) y[i].
+                double[] y = Y(left), s = Y(spec);
+                double w = 2 * Math.PI * 3000 / 44100;
+                Assert.InRange(y.Max(), 0.499, 0.5);
+                for (int i = 1; i < y.Length - 1; i++)
+                    Assert.InRange(y[i - 1] + y[i + 1] - 2 * Math.Cos(w) * y[i], -1e-5, 1e-5);
+                Assert.Equal(y, Y(right));
+                Assert.Equal(256, s.Length);   // a quarter of the frame without the 20 kHz box
+                Assert.Equal((int)Math.Round(3000.0 * 1024 / 44100), Array.IndexOf(s, s.Max()));
+
+                app.Click("BT_ADO_START");
+                Assert.Equal("NO", u.Stored("AUDIO:ENABLE"));
+                Assert.Equal("OFF", app.Get<Label>("LB_AA_ON").Text);
+            }
+        }
+
+        [Fact]
+        public void Without_a_connection_or_the_audio_option_the_analyzer_does_not_start()
+        {
+            using (var app = new App())
+            {
+                app.Click("BT_AUDIO_ANALYZER");
+                app.Click("BT_ADO_START");
+                Assert.Equal("OFF", app.Get<Label>("LB_AA_ON").Text);
+
+                app.Connect(app.Unit(1, "2010M"));
+                Assert.False(app.Get<Button>("BT_AUDIO_ANALYZER").Enabled);
+                Assert.Same(app.Get<TabPage>("TABP_FILE"), app.Get<TabControl>("TAB_MAIN").SelectedTab);
+            }
+        }
+    }
+}
