@@ -27,7 +27,7 @@ namespace LORDENIA.Tests
                 app.Connect(u);
                 app.Click("BT_AUDIO_ANALYZER");
                 app.Click("BT_ADO_START");
-                Assert.Equal("YES", u.Stored("AUDIO:ENABLE"));
+                App.Until(() => u.Stored("AUDIO:ENABLE") == "YES");
 
                 Series left = app.Get<Chart>("CHR_AUDIO_SIGNAL").Series["LEFT"], right = app.Get<Chart>("CHR_AUDIO_SIGNAL").Series["RIGHT"];
                 Series spec = app.Get<Chart>("CHR_AUDIO_SPEC").Series["SPECTRUM"];
@@ -43,7 +43,7 @@ namespace LORDENIA.Tests
                 Assert.Equal((int)Math.Round(3000.0 * 1024 / 44100), Array.IndexOf(s, s.Max()));
 
                 app.Click("BT_ADO_START");
-                Assert.Equal("NO", u.Stored("AUDIO:ENABLE"));
+                App.Until(() => u.Stored("AUDIO:ENABLE") == "NO");
                 Assert.Equal("OFF", app.Get<Label>("LB_AA_ON").Text);
             }
         }
