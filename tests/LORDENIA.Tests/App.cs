@@ -49,6 +49,8 @@ namespace LORDENIA.Tests
         /// <summary>Builds and shows a new Form1, as Program.cs does.</summary>
         public Form1 Start()
         {
+            // The pointer rests off the form, so no hover handler (the DRM MRR groups) fires by itself.
+            Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Right - 1, Screen.PrimaryScreen.Bounds.Bottom - 1);
             Form = new Form1();
             Form.Show();
             Get<TextBox>("TB_SERVER_PORT").Text = Port.ToString();

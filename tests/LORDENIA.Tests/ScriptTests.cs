@@ -64,7 +64,10 @@ namespace LORDENIA.Tests
                 App.Until(() => app.Get<Button>("BT_CONNECT_2").Text == "CONNECTED");
                 app.Click("BT_RUN_SCRIPT_2");
                 Assert.Equal("STOP", run.Text);
-                App.Until(() => run.Text == "RUN");
+                // The thread clears the run flag after the caption; a RUN before that would start
+                // with the flag already false.
+                App.Until(() => !app.Get<System.Threading.Thread>("script_run_thr_2").IsAlive);
+                Assert.Equal("RUN", run.Text);
                 Assert.Equal("101.5", unit.Stored("SETUP:FREQUENCY"));
                 var log = app.Get<RichTextBox>("RTB_DEBUG_2").Lines.Where(l => l.Length > 0).ToArray();
                 Assert.Equal(new[] { "> CONF:SETUP:FREQUENCY 101.5", "> READ:SETUP:FREQUENCY?", "< 101.5" }, log.Skip(log.Length - 3));
