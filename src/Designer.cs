@@ -89,9 +89,9 @@ private bool gOpt_2010_aa ;
 
 /// <summary>
 /// This is an instance field, not a const, so it cannot serve as a switch case label. gFdownMode
-/// starts at 0, not this 1, so the two match only after an explicit assignment.
+/// starts at 0, this value, and BT_DL_SVR_CONTENT_Click sets it to 0 again.
 /// </summary>
-private int FDOWN_MODE_FTP_2_PC = 1 ;
+private int FDOWN_MODE_FTP_2_PC = 0 ;
 private int gFdownMode ;
 
 /// <summary>

@@ -571,7 +571,6 @@ namespace LORDENIA {
                 myDebug_msg(gStopFactFileDn_flag.ToString() + "\n" + e.BytesReceived.ToString() + "\n");
                 double bytesin = e.BytesReceived;
                 double totalbytes = e.TotalBytesToReceive;
-                bytesin = bytesin + bytesin;
                 double clacp = (bytesin / totalbytes * 100);
                 gFtpFileDlPercent = (int)clacp;
                 // The percent is clamped to 100 before it reaches the label and the progress bar.
