@@ -21,6 +21,16 @@ class Handler(FTPHandler):
         finally:
             self._current_type = mode
 
+    # Like vsftpd, the RETR reply tells the size, so the client knows the total for its progress.
+    def ftp_RETR(self, file):
+        self._retr_size = os.path.getsize(file) if os.path.isfile(file) else None
+        return FTPHandler.ftp_RETR(self, file)
+
+    def respond(self, resp, *args, **kw):
+        if resp[:4] in ("150 ", "125 ") and getattr(self, "_retr_size", None) is not None:
+            resp, self._retr_size = resp.rstrip(".") + " (%d bytes)." % self._retr_size, None
+        FTPHandler.respond(self, resp, *args, **kw)
+
 
 auth = DummyAuthorizer()
 for user, password in (("<ftp-user>", "<ftp-password>"), ("<FTP_USER>", "<FTP_PASSWORD>")):
