@@ -26,6 +26,8 @@ namespace Instrument
         public int Port { get; private set; }
         // Every datagram received, text commands without their CR/LF, binary ones as "BIN 0x8387".
         public readonly ConcurrentQueue<string> Log = new ConcurrentQueue<string>();
+        // The bytes of the last whole stream pass (FILE_BEGIN kind 1 .. FILE_END), from its first offset on.
+        public byte[] Streamed { get; private set; }
 
         // Key modes, numbered as the program's rmt.KEY_MODE_* (spec §1.4).
         const int NORMAL = 0, POPUP = 1, MAIN_MENU = 2, INFO = 3, INFO_POPUP = 4;
@@ -336,6 +338,7 @@ namespace Instrument
                     if (upData != null && off >= 0 && (upKind != 0 || off <= upNext))
                     {
                         if (upKind == 0) { upData.Position = off; upData.Write(d, 8, n - 8); }
+                        else if (off == upNext || upData.Length == 0) upData.Write(d, 8, n - 8);
                         upNext = upKind == 0 ? Math.Max(upNext, off + n - 8) : off + n - 8;
                         status = 0;
                     }
@@ -350,6 +353,7 @@ namespace Instrument
                     if (upData != null && (upKind != 0 || upData.Length == upSize))
                     {
                         if (upKind == 0 && upName.Length > 0) File.WriteAllBytes(Path.Combine(Folder, upName), upData.ToArray());
+                        if (upKind != 0) Streamed = upData.ToArray();
                         status = 0;
                     }
                     upData = null; ver++;
