@@ -558,7 +558,9 @@ namespace LORDENIA {
         {
             gftp_done_flag = 0;
             try {
-                _WebClient.DownloadFileAsync(new Uri(_URL), SaveAs);
+                // Started on the UI thread, the client raises its progress and completion events
+                // there too; raised on pool threads, their label updates crash Mono.
+                Invoke(new Action(() => _WebClient.DownloadFileAsync(new Uri(_URL), SaveAs)));
             }
             catch {
                 MessageBox.Show("DL _WebClient Err");
