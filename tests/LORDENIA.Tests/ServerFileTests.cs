@@ -77,12 +77,18 @@ namespace LORDENIA.Tests
                 list.SetSelected(1, true);
                 app.Click("BT_DL_SVR_CONTENT");
                 Assert.Equal("2 files have been selected", app.Get<Label>("LB_FTP_SEL_FNUMS").Text);
+                var per = app.Get<Label>("LB_FACTORY_FILES_PER");
+                var shown = new System.Collections.Generic.List<string>();
+                app.Get<WebClient>("_WebClient").DownloadProgressChanged += (o, e) =>
+                    shown.Add(per.Text + (per.Text == (int)(e.BytesReceived * 100.0 / e.TotalBytesToReceive) + " %" ? "" : " at " + e.BytesReceived));
                 app.Click("BT_GO_FTP_FDOWN");
                 string dl = Path.Combine(app.Dir, "contents_files");
                 App.Until(() => app.Get<ListBox>("LST_PC_FILES").Items.Count == 2 && app.Get<TabControl>("TAB_MAIN").Enabled, 20000);
                 Assert.Equal(wav, File.ReadAllBytes(Path.Combine(dl, "b.wav")));
                 Assert.Equal(eti, File.ReadAllBytes(Path.Combine(dl, "a.eti")));
                 Assert.Equal(2, app.Messages.Count);
+                Assert.DoesNotContain(shown, p => p.Contains(" at "));
+                Assert.Contains(shown, p => p != "100 %");
             }
         }
     }
