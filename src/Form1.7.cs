@@ -558,7 +558,9 @@ namespace LORDENIA {
         {
             gftp_done_flag = 0;
             try {
-                _WebClient.DownloadFileAsync(new Uri(_URL), SaveAs);
+                // Started on the UI thread, the client raises its progress and completion events
+                // there too; raised on pool threads, their label updates crash Mono.
+                Invoke(new Action(() => _WebClient.DownloadFileAsync(new Uri(_URL), SaveAs)));
             }
             catch {
                 MessageBox.Show("DL _WebClient Err");
@@ -571,7 +573,6 @@ namespace LORDENIA {
                 myDebug_msg(gStopFactFileDn_flag.ToString() + "\n" + e.BytesReceived.ToString() + "\n");
                 double bytesin = e.BytesReceived;
                 double totalbytes = e.TotalBytesToReceive;
-                bytesin = bytesin + bytesin;
                 double clacp = (bytesin / totalbytes * 100);
                 gFtpFileDlPercent = (int)clacp;
                 // The percent is clamped to 100 before it reaches the label and the progress bar.
