@@ -91,7 +91,7 @@ namespace LORDENIA
         /// <summary>
         /// Extensions are stored in lower case without the leading dot.
         /// </summary>
-        List<string> gFtypeList = new List<string> { "rds", "dmb", "mp2", "wav", "eti", "svc", "tpeg", "bws", "dabp", "drm30","drmp", "mdi", "sls", "epg", "tdc", "iq", "drmd", "rds", "png" };
+        List<string> gFtypeList = new List<string> { "rds", "dmb", "mp2", "wav", "eti", "svc", "tpeg", "bws", "dabp", "drm30","drmp", "mdi", "sls", "epg", "tdc", "iq", "drmd", "png" };
         /// <summary>
         /// This is a shorter list of four types for the 2010M model.
         /// </summary>

@@ -65,17 +65,17 @@ namespace LORDENIA.Tests
             {
                 var unit = app.Unit(1, "2010C");
                 Make(Path.Combine(unit.Folder, "a.wav"), 1572864);
-                Make(Path.Combine(unit.Folder, "b.eti"), 1048576);
+                Make(Path.Combine(unit.Folder, "b.rds"), 1048576);
                 Make(Path.Combine(unit.Folder, "c.txt"), 10);
                 app.Connect(unit);
                 App.Until(() => Items(app, "LST_RWC_FLIST").Length == 2 && Idle(app), 20000);
-                Assert.Equal(new[] { "   1.500 MB \ta.wav", "   1.000 MB \tb.eti" }, Items(app, "LST_RWC_FLIST"));
+                Assert.Equal(new[] { "   1.000 MB \tb.rds", "   1.500 MB \ta.wav" }, Items(app, "LST_RWC_FLIST"));
                 Assert.Equal("2 files", app.Get<TextBox>("LB_NUM_RWC_FILES").Text);
                 Assert.Equal("Free:4.00 GB / 4.00 GB", app.Get<Label>("LB_FDISK_TOT_SIZE").Text);
 
                 var rwc = app.Get<ListBox>("LST_RWC_FLIST");
                 rwc.ClearSelected();
-                rwc.SetSelected(1, true);
+                rwc.SetSelected(0, true);
                 app.Click("BT_DEL_FILE_OF_RWC");
                 App.Until(() => Items(app, "LST_RWC_FLIST").Length == 1 && Idle(app), 20000);
                 Assert.Equal(new[] { "a.wav", "c.txt" }, Directory.GetFiles(unit.Folder).Select(Path.GetFileName).OrderBy(f => f));
