@@ -1486,6 +1486,8 @@ namespace LORDENIA
                 // Anchoring on all four sides makes TAB_MAIN grow and shrink with the form after
                 // this fixed initial sizing.
                 TAB_MAIN.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+                // Mono sizes the tab pages (read below) only once the tab control has a handle.
+                IntPtr tab_handle = TAB_MAIN.Handle;
                 // The split container's height follows the form's height: 768 − 100 = 668.
                 rwc.Dlg_Size(splitContainer6, new System.Drawing.Size(splitContainer6.Size.Width, this.Size.Height - 100));
                 rwc.Dlg_Location(PN_STREAMING_START_POS, new System.Drawing.Point(114, 55));

@@ -16,6 +16,9 @@ namespace LORDENIA.Tests
                 foreach (var b in new[] { "BT_FILE", "BT_DATA_EDIT", "BT_DRM_MIN_REQ", "BT_ETI_PLAY", "BT_AUDIO_ANALYZER", "BT_SCRIPT" })
                     Assert.True(app.Get<Button>(b).Visible, b);
                 Assert.Contains("V2.701", app.Form.Text);
+                // The file lists' button panels start inside their split panel, where a user can click them.
+                foreach (var p in new[] { "PN_SVRFILE_INFO_PANEL", "PN_PCFILE_INFO_PANEL", "PN_RWCFILE_INFO_PANEL" })
+                    Assert.True(app.Get<Panel>(p).Top < app.Get<Panel>(p).Parent.ClientSize.Height, p);
                 Assert.True(Directory.Exists(Path.Combine(app.Dir, "PIC")));
                 Assert.True(Directory.Exists(Path.Combine(app.Dir, "contents_files")));
                 Assert.Empty(app.Messages);
