@@ -87,11 +87,12 @@ namespace LORDENIA
         // never split.
         static int valid_leng(string text, string charType, int limit)
         {
-            int i = 0;
+            int i = 0, bytes = 0;
             while (i < text.Length)
             {
                 int step = char.IsSurrogatePair(text, i) ? 2 : 1;
-                if (encode(text.Substring(0, i + step), charType).Length > limit)
+                bytes += encode(text.Substring(i, step), charType).Length;
+                if (bytes > limit)
                     break;
                 i += step;
             }
