@@ -230,15 +230,15 @@ namespace Instrument
 
         string Read(string path, string[] args)
         {
-            string[] files = Files();
-            int i;
             if (path.StartsWith("SETUP:SYSTEM:OPTION_")) return options.Contains(path.Substring(20)) ? "ON" : "OFF";
             if (path == "SETUP:SYSTEM:SW_VERSION" || path == "SYSTEM:SW_VERSION") return "1.800";
             if (path == "SETUP:TESTER_MODE" && !store.ContainsKey(path)) return Model == "2010M" ? "ETI" : "DAB";
             if (path == "KEY_MODE") return keyMode.ToString(IC);
-            if (path == "SETUP:FILE:NUM") return files.Length.ToString(IC);
+            if (path == "SETUP:FILE:NUM") return Files().Length.ToString(IC);
             if (path == "SETUP:FILE:SIZE" || path == "SETUP:FILE:NAME")
             {
+                string[] files = Files();
+                int i;
                 if (args.Length < 1 || !int.TryParse(args[0], out i) || i < 0 || i >= files.Length) return "NAK";
                 return path.EndsWith("NAME") ? files[i] : new FileInfo(Path.Combine(Folder, files[i])).Length.ToString(IC);
             }
@@ -247,7 +247,7 @@ namespace Instrument
             {
                 // KiB on 2010C/M, MiB on 2010B (spec §4.5)
                 long unit = Model == "2010B" ? 1L << 20 : 1L << 10;
-                long used = files.Sum(f => new FileInfo(Path.Combine(Folder, f)).Length);
+                long used = Files().Sum(f => new FileInfo(Path.Combine(Folder, f)).Length);
                 return ((path.Contains("FREE") ? Math.Max(CAPACITY - used, 0) : CAPACITY) / unit).ToString(IC);
             }
             if (path.EndsWith(":CONTENTS_PROG"))
