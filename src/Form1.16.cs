@@ -443,17 +443,17 @@ namespace LORDENIA
                 return;
             }
 
-            TB_AA_SINAD_R.Text = (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_SINAD_R) : "-";
-            TB_AA_SINAD_L.Text = (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_SINAD_L) : "-";
-            TB_AA_THD_R.Text = (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_THD_R) : "-";
-            TB_AA_THD_L.Text = (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_THD_L) : "-";
-            TB_AA_THDN_R.Text = (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_THDN_R) : "-";
-            TB_AA_THDN_L.Text = (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_THDN_L) : "-";
-            TB_AA_SNR_R.Text = (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_SNR_R) : "-";
-            TB_AA_SNR_L.Text = (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_SNR_L) : "-";
-            TB_AA_FREQ_R.Text = (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_FREQ_R) : "-";
-            TB_AA_FREQ_L.Text = (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_FREQ_L) : "-";
-            TB_AA_AVGD.Text = rmt.query_remote_cmd(rmt.CMD_2010M_AA_READ_CURR_AVG);
+            SetText(TB_AA_SINAD_R, TB_AA_SINAD_R.ForeColor, (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_SINAD_R) : "-");
+            SetText(TB_AA_SINAD_L, TB_AA_SINAD_L.ForeColor, (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_SINAD_L) : "-");
+            SetText(TB_AA_THD_R, TB_AA_THD_R.ForeColor, (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_THD_R) : "-");
+            SetText(TB_AA_THD_L, TB_AA_THD_L.ForeColor, (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_THD_L) : "-");
+            SetText(TB_AA_THDN_R, TB_AA_THDN_R.ForeColor, (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_THDN_R) : "-");
+            SetText(TB_AA_THDN_L, TB_AA_THDN_L.ForeColor, (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_THDN_L) : "-");
+            SetText(TB_AA_SNR_R, TB_AA_SNR_R.ForeColor, (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_SNR_R) : "-");
+            SetText(TB_AA_SNR_L, TB_AA_SNR_L.ForeColor, (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_SNR_L) : "-");
+            SetText(TB_AA_FREQ_R, TB_AA_FREQ_R.ForeColor, (RB_RIGHT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_FREQ_R) : "-");
+            SetText(TB_AA_FREQ_L, TB_AA_FREQ_L.ForeColor, (RB_LEFT_ADO.Checked == true || RB_BOTH_ADO.Checked == true) ? rmt.query_remote_cmd(rmt.CMD_2010M_AUDID_READ_FREQ_L) : "-");
+            SetText(TB_AA_AVGD, TB_AA_AVGD.ForeColor, rmt.query_remote_cmd(rmt.CMD_2010M_AA_READ_CURR_AVG));
         }
         /// <summary>
         /// Counts timer ticks since the last frame start. The poll loop treats a count above
@@ -1085,6 +1085,8 @@ namespace LORDENIA
             // Replaces the Korean morning and afternoon markers with AM and PM, so the clock reads
             // the same on Korean-locale systems.
             LB_TIME_WATCH.Text = DateTime.Now.ToString().Replace("오전", "AM").Replace("오후", "PM");
+            // The polling thread reads the analyzer measurements once per tick.
+            aa.gReadAaStat = 1;
         }
 
         private void BT_ETI_PLAY_START_Click(object sender, EventArgs e)

@@ -234,6 +234,7 @@ namespace Instrument
             if (path == "SETUP:SYSTEM:SW_VERSION" || path == "SYSTEM:SW_VERSION") return "1.800";
             if (path == "SETUP:TESTER_MODE" && !store.ContainsKey(path)) return Model == "2010M" ? "ETI" : "DAB";
             if (path == "KEY_MODE") return keyMode.ToString(IC);
+            if (path.StartsWith("AUDIO:") && (path.EndsWith("_L") || path.EndsWith("_R"))) return Measure(path.Substring(6, path.Length - 8), path.EndsWith("_R"));
             if (path == "SETUP:FILE:NUM") return Files().Length.ToString(IC);
             if (path == "SETUP:FILE:SIZE" || path == "SETUP:FILE:NAME")
             {
@@ -415,26 +416,79 @@ namespace Instrument
             return screen;
         }
 
-        // u16 N, then N records of left and right 24-bit signed LE samples: a tone at the configured
-        // audio frequency (kHz; FM, or AM in AM mode) at 44.1 kS/s (the rate the program's spectrum
-        // axis assumes, aa._ADO_FS_), amplitude 1 000 000.
+        // u16 N, then N records of left and right 24-bit signed LE samples of the Tones().
         byte[] Audio()
         {
             const int N = 340;
-            bool am = Read("SETUP:TESTER_MODE", new string[0]).ToUpperInvariant() == "AM";
-            bool stereo = !am && Read("ANALOG:FM:FM_MODE", new string[0]).ToUpperInvariant() == "STEREO";
-            double fl = Num(Read(am ? "ANALOG:AM:AUDIO_FREQ" : stereo ? "ANALOG:FM:AUDIO_FREQ_L" : "ANALOG:FM:AUDIO_FREQ", new string[0])) * 1000;
-            double fr = stereo ? Num(Read("ANALOG:FM:AUDIO_FREQ_R", new string[0])) * 1000 : fl;
+            double[] f = Tones();
             byte[] r = new byte[2 + N * 6];
             r[0] = N & 0xFF; r[1] = N >> 8;
             for (int i = 0; i < N; i++)
             {
-                double t = (audioPos + i) / 44100.0;
-                int l = (int)(1000000 * Math.Sin(2 * Math.PI * fl * t)), rr = (int)(1000000 * Math.Sin(2 * Math.PI * fr * t));
+                int l = Sample(f[0], audioPos + i), rr = Sample(f[1], audioPos + i);
                 for (int b = 0; b < 3; b++) { r[2 + i * 6 + b] = (byte)(l >> (8 * b)); r[5 + i * 6 + b] = (byte)(rr >> (8 * b)); }
             }
             audioPos += N;
             return r;
+        }
+
+        // Left and right tone (Hz): the configured audio frequency (kHz; FM, or AM in AM mode),
+        // stereo FM with one per channel.
+        double[] Tones()
+        {
+            bool am = Read("SETUP:TESTER_MODE", new string[0]).ToUpperInvariant() == "AM";
+            bool stereo = !am && Read("ANALOG:FM:FM_MODE", new string[0]).ToUpperInvariant() == "STEREO";
+            double fl = Num(Read(am ? "ANALOG:AM:AUDIO_FREQ" : stereo ? "ANALOG:FM:AUDIO_FREQ_L" : "ANALOG:FM:AUDIO_FREQ", new string[0])) * 1000;
+            return new[] { fl, stereo ? Num(Read("ANALOG:FM:AUDIO_FREQ_R", new string[0])) * 1000 : fl };
+        }
+
+        // Sample k of a tone of f Hz at 44.1 kS/s (the rate the program's spectrum axis assumes,
+        // aa._ADO_FS_), amplitude 1 000 000.
+        static int Sample(double f, long k)
+        {
+            double t = k / 44100.0;
+            return (int)(1000000 * Math.Sin(2 * Math.PI * f * t));
+        }
+
+        // READ:AUDIO:<what>_L|_R? measured on the last 0.1 s of samples sent on that channel: the
+        // frequency (Hz) from its rising zero crossings, refined by the tone's phase drift from the
+        // first half to the second; then sine fits at it and at harmonics 2-5, each taken out of
+        // what remains, which is the noise. SINAD and SNR in dB, THD and THD+N in %.
+        string Measure(string what, bool right)
+        {
+            const int M = 4410;
+            double f = Tones()[right ? 1 : 0];
+            double[] x = new double[M];
+            for (int i = 0; i < M; i++) x[i] = Sample(f, audioPos - M + i);
+            double first = -1, last = 0;
+            int n = 0;
+            for (int i = 1; i < M; i++)
+                if (x[i - 1] < 0 && x[i] >= 0) { last = i - 1 + x[i - 1] / (x[i - 1] - x[i]); if (first < 0) first = last; n++; }
+            if (n < 2) return "0";
+            double fm = (n - 1) * 44100 / (last - first);
+            double[] p = Fit(x, fm, 0, M / 2, false), q = Fit(x, fm, M / 2, M, false);
+            fm += Math.IEEERemainder(Math.Atan2(q[0], q[1]) - Math.Atan2(p[0], p[1]), 2 * Math.PI) * 44100 / (Math.PI * M);
+            double total = x.Sum(v => v * v), fund = Fit(x, fm, 0, M, true)[2];
+            for (int h = 2; h <= 5 && h * fm < 22050; h++) Fit(x, h * fm, 0, M, true);
+            double noise = x.Sum(v => v * v), rest = total - fund;
+            double v2 = what == "FREQ" ? fm : what == "SINAD" ? 10 * Math.Log10(total / rest) : what == "SNR" ? 10 * Math.Log10(fund / noise)
+                : what == "THD" ? 100 * Math.Sqrt(Math.Max(rest - noise, 0) / fund) : what == "THDN" ? 100 * Math.Sqrt(rest / fund) : double.NaN;
+            return double.IsNaN(v2) ? "NAK" : v2.ToString(what == "FREQ" ? "F1" : "F3", IC);
+        }
+
+        // Least-squares a*cos + b*sin of a tone of f Hz in x[from..to): { a, b, the energy it
+        // explains }; take also takes it out of x.
+        static double[] Fit(double[] x, double f, int from, int to, bool take)
+        {
+            double w = 2 * Math.PI * f / 44100, cc = 0, ss = 0, cs = 0, xc = 0, xs = 0;
+            for (int i = from; i < to; i++)
+            {
+                double c = Math.Cos(w * i), s = Math.Sin(w * i);
+                cc += c * c; ss += s * s; cs += c * s; xc += x[i] * c; xs += x[i] * s;
+            }
+            double det = cc * ss - cs * cs, a = (xc * ss - xs * cs) / det, b = (xs * cc - xc * cs) / det;
+            if (take) for (int i = from; i < to; i++) x[i] -= a * Math.Cos(w * i) + b * Math.Sin(w * i);
+            return new[] { a, b, a * xc + b * xs };
         }
     }
 }

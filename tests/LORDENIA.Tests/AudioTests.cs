@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -41,6 +42,14 @@ namespace LORDENIA.Tests
                 Assert.Equal(y, Y(right));
                 Assert.Equal(256, s.Length);   // a quarter of the frame without the 20 kHz box
                 Assert.Equal((int)Math.Round(3000.0 * 1024 / 44100), Array.IndexOf(s, s.Max()));
+
+                // The measurements are read about once a second; an unselected channel shows "-".
+                TextBox freqL = app.Get<TextBox>("TB_AA_FREQ_L"), sinadL = app.Get<TextBox>("TB_AA_SINAD_L");
+                App.Until(() => freqL.Text.Trim().Length > 1 && sinadL.Text.Trim().Length > 1, 5000);
+                Assert.InRange(double.Parse(freqL.Text, CultureInfo.InvariantCulture), 2999, 3001);
+                Assert.NotEqual(0, double.Parse(sinadL.Text, CultureInfo.InvariantCulture));
+                app.Get<RadioButton>("RB_LEFT_ADO").Checked = true;
+                App.Until(() => app.Get<TextBox>("TB_AA_FREQ_R").Text == "-" && app.Get<TextBox>("TB_AA_SINAD_R").Text == "-", 5000);
 
                 app.Click("BT_ADO_START");
                 App.Until(() => u.Stored("AUDIO:ENABLE") == "NO");
