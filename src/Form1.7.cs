@@ -182,7 +182,7 @@ namespace LORDENIA {
             // During a download the wait panel is not shown, so it does not cover the progress
             // window.
             if (rmt.g_bDownThreadAlive == false) {
-                popup_wait_win();
+                Invoke(new Action(popup_wait_win));
             }
 
             rmt.g_bUpdating_FileList_flag = true;
@@ -194,21 +194,21 @@ namespace LORDENIA {
             List<string> filenames_arry = new List<string>();
 
             try {
-                if (LST_RWC_FLIST.Items.Count > 0) {
+                if (LST_RWC_FLIST.Items.Count > 0) Invoke(new Action(() => {
                     LST_RWC_FLIST.DataSource = null;
                     LST_RWC_FLIST.Items.Clear();
-                }
+                }));
             }
             catch (Exception) { }
 
             try {
-                if (GRID_RWC_FLIST_BACKUP.RowCount > 0) {
+                if (GRID_RWC_FLIST_BACKUP.RowCount > 0) Invoke(new Action(() => {
                     GRID_RWC_FLIST_BACKUP.DataSource = null;
                     GRID_RWC_FLIST_BACKUP.Rows.Clear();
-                }
+                }));
             }
             catch (Exception ex1) {
-                MessageBox.Show(ex1.ToString());
+                Invoke(new Action(() => MessageBox.Show(ex1.ToString())));
             }
 
             string rcvs = "";
@@ -280,10 +280,10 @@ namespace LORDENIA {
                     }
                 }
                 catch (Exception ex) {
-                    MessageBox.Show(ex.ToString());
+                    Invoke(new Action(() => MessageBox.Show(ex.ToString())));
                 }
 
-                if (!aborted) {
+                if (!aborted) Invoke(new Action(() => {
                     flist.Sort();
 
                     // On a 2010M unit only its own file types are shown, unless the show-all
@@ -350,21 +350,21 @@ namespace LORDENIA {
                     catch (Exception ex) {
                         MessageBox.Show(ex.ToString());
                     }
-                }
+                }));
             }
 
             // The PC-side counters are reset because the device list changed, and this also runs
             // after an aborted listing.
             pc_files_dl_dupl_nums = 0;
             pc_files_dl_sele_nums = 0;
-            update_files_info(LST_PC_FILES, LB_NUM_XFER_FILES, 1);
+            Invoke(new Action(() => update_files_info(LST_PC_FILES, LB_NUM_XFER_FILES, 1)));
             fdisk_size();
 
-            if (this.Text.Contains("2010M")) {
+            if (this.Text.Contains("2010M")) Invoke(new Action(() => {
                 update_2010m_wave_file_list();
                 update_2010m_rds_file_list();
                 update_2010m_eti_mdi_file_list();
-            }
+            }));
 
             rwc.Dlg_Enable(PN_MENU_BUTTON, true);
             remov_wait_win();
@@ -457,11 +457,11 @@ namespace LORDENIA {
                     dr = DialogResult.Yes;
                 }
                 else {
-                    dr = MessageBox.Show(
+                    dr = (DialogResult)Invoke(new Func<DialogResult>(() => MessageBox.Show(
                         fileListBox.SelectedItems.Count.ToString() + " files will be deleted.\nWant to delete file?\n",
                         "Delete Confirm",
                     MessageBoxButtons.YesNo,
-                    MessageBoxIcon.Question);
+                    MessageBoxIcon.Question)));
                 }
                 
                 if (DialogResult.Yes == dr) {
@@ -498,7 +498,7 @@ namespace LORDENIA {
                             }
                         }
                         catch (Exception ex) {
-                            MessageBox.Show(ex.ToString());
+                            Invoke(new Action(() => MessageBox.Show(ex.ToString())));
                         }
                     }
                     if (!LB_EQP_1.Text.Contains("2010M")) {
@@ -963,7 +963,7 @@ namespace LORDENIA {
             int calc_width = (int)(PN_FREE_DISK.Size.Width * ((gTotalDiskSize - gFreeDiskSize) / gTotalDiskSize));
             calc_width = (calc_width < 0) ? 0 : (calc_width > PN_FREE_DISK.Size.Width - 1) ? PN_FREE_DISK.Size.Width - 1 : calc_width;
             if (calc_width == 0) calc_width = 1;
-            PN_USED_DISK.Size = new Size(calc_width, PN_FREE_DISK.Size.Height - 4);
+            rwc.Dlg_Size(PN_USED_DISK, new Size(calc_width, PN_FREE_DISK.Size.Height - 4));
         }
     }
 }

@@ -21,7 +21,7 @@ namespace LORDENIA
 
             string key_val = "";
             double tot_size = 0, free_size = 0;
-            LB_FMAN_NUM_FILES.Text = "";
+            SetText(LB_FMAN_NUM_FILES, LB_FMAN_NUM_FILES.ForeColor, "");
             // The device replies with a bare integer plus a line ending. A reply that is not an
             // integer leaves the labels as they were and skips the graph update.
             key_val = rmt.query_remote_cmd( rmt.CMD_2010M_FDSIK_READ_FREE );
@@ -47,7 +47,7 @@ namespace LORDENIA
                 free_size /= 1024.0;
             }
 
-            LB_FDISK_TOT_SIZE.Text = "Free:" + free_size.ToString("F2") + " GB";
+            SetText(LB_FDISK_TOT_SIZE, LB_FDISK_TOT_SIZE.ForeColor, "Free:" + free_size.ToString("F2") + " GB");
 
             key_val = rmt.query_remote_cmd( rmt.CMD_2010M_RDS_CONF_TOTAL_SIZE );
 
@@ -71,7 +71,7 @@ namespace LORDENIA
                 tot_size /= 1024.0;
             }
 
-            LB_FDISK_TOT_SIZE.Text += " / " + tot_size.ToString("F2") + " GB";
+            SetText(LB_FDISK_TOT_SIZE, LB_FDISK_TOT_SIZE.ForeColor, LB_FDISK_TOT_SIZE.Text + " / " + tot_size.ToString("F2") + " GB");
 
             // These totals feed resize_used_disk_graph, so they are set only after both queries
             // have parsed.
@@ -95,21 +95,21 @@ namespace LORDENIA
                 if (rmt.query_remote_cmd( "READ:SETUP:FILE:FORMAT_STATUS?" ).Contains("DONE")) break;
                 // The dot count cycles with cnt % 4 as a progress animation; the last branch
                 // cannot be reached.
-                LB_SD_FORMAT_PER.Text = ((cnt % 4) == 0) ? "Formatting" :
+                SetText(LB_SD_FORMAT_PER, LB_SD_FORMAT_PER.ForeColor, ((cnt % 4) == 0) ? "Formatting" :
                                         ((cnt % 4) == 1) ? "Formatting." :
                                         ((cnt % 4) == 2) ? "Formatting.." : 
-                                        ((cnt % 4) == 3) ? "Formatting..." : "Formatting";                    
+                                        ((cnt % 4) == 3) ? "Formatting..." : "Formatting");                    
                 cnt++;
             }
 
             fdisk_size();
 
             enable_form();
-            hide_win(PN_FORMAT_SD_WIN);
+            Invoke(new Action(() => hide_win(PN_FORMAT_SD_WIN)));
 
             // After a format the device list is emptied locally rather than re-read.
-            LST_RWC_FLIST.Items.Clear();
-            LB_RWC_FLIST_DESC.Text = "No file";
+            Invoke(new Action(LST_RWC_FLIST.Items.Clear));
+            SetText(LB_RWC_FLIST_DESC, LB_RWC_FLIST_DESC.ForeColor, "No file");
            
 
             return;
@@ -668,7 +668,7 @@ namespace LORDENIA
             // entirely. Only the cleanup at the end runs.
             if (!((pc_files_dl_dupl_nums == pc_files_dl_sele_nums) && (CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked)))
             {
-                LB_RT_TX_FNAME.Text = "";
+                SetText(LB_RT_TX_FNAME, LB_RT_TX_FNAME.ForeColor, "");
                 gDlElapsed_time = 0;
                 gtimer_dl_elapsed_en = 1;
                 rmt.g_bDownThreadAlive = true;
@@ -678,11 +678,11 @@ namespace LORDENIA
                 // g_bDownThreadAlive is cleared elsewhere.
                 if (CK_RT.Checked)
                 {
-                    BT_START_STREAM.Text = "STOP";
+                    SetText(BT_START_STREAM, BT_START_STREAM.ForeColor, "STOP");
                     do
                     {
                         string target_name = get_fname_from_list(LST_PC_FILES.SelectedItem.ToString());
-                        LB_RT_TX_FNAME.Text = target_name;
+                        SetText(LB_RT_TX_FNAME, LB_RT_TX_FNAME.ForeColor, target_name);
                         target_name = TB_CUR_PATH.Text + "\\" + target_name;
                         if (0 != rmt.file_streaming(target_name))
                         {
@@ -695,7 +695,7 @@ namespace LORDENIA
                 else
                 {
                     gCurCntsFile = 0;
-                    show_win(PN_DIAGNOSE);
+                    Invoke(new Action(() => show_win(PN_DIAGNOSE)));
                     int i;
 
                     rmt.g_bDownThreadAlive = true;
@@ -720,12 +720,12 @@ namespace LORDENIA
                             stopped = true;
                             break;
                         }
-                        LB_RT_TX_FNAME.Text =
+                        SetText(LB_RT_TX_FNAME, LB_RT_TX_FNAME.ForeColor,
                             "(" + (i + 1).ToString() + "/" + LST_PC_FILES.SelectedItems.Count.ToString() + ")" +
-                            get_fname_from_list(LST_PC_FILES.SelectedItems[i].ToString());
+                            get_fname_from_list(LST_PC_FILES.SelectedItems[i].ToString()));
                         l_fname = get_fname_from_list(LST_PC_FILES.SelectedItems[i].ToString());
                         fsz_str = get_fsize_from_list(LST_PC_FILES.SelectedItems[i].ToString());
-                        LB_RT_TX_FNAME.Text = l_fname;
+                        SetText(LB_RT_TX_FNAME, LB_RT_TX_FNAME.ForeColor, l_fname);
                         r_fname = TB_CUR_PATH.Text + "\\" + l_fname;
                         fsz_str_spl = System.Text.RegularExpressions.Regex.Split(get_fsize_from_rwc_file_bk(l_fname), "\t");
 
@@ -796,7 +796,7 @@ namespace LORDENIA
                             rmt.query_remote_cmd(rmt.rwcSock1, del_no);
                             run_dorribex_flist_thr();
                         }
-                        LST_RWC_FLIST.Items.Clear();
+                        Invoke(new Action(LST_RWC_FLIST.Items.Clear));
                         for (i = 0; i < LST_PC_FILES.SelectedItems.Count; i++)
                         {
                             if (!rmt.g_bDownThreadAlive)
@@ -809,13 +809,13 @@ namespace LORDENIA
                                 continue;
                             }
                             l_fname = get_fname_from_list(LST_PC_FILES.SelectedItems[i].ToString());
-                            LB_RT_TX_FNAME.Text =
+                            SetText(LB_RT_TX_FNAME, LB_RT_TX_FNAME.ForeColor,
                                 l_fname + " " +
-                                get_fsize_from_list(LST_PC_FILES.SelectedItems[i].ToString());
+                                get_fsize_from_list(LST_PC_FILES.SelectedItems[i].ToString()));
                             r_fname = TB_CUR_PATH.Text + "\\" + l_fname;
 
                             gCurCntsFile = i + 1;
-                            LB_CNTS_FILES_NUM.Text = gCurCntsFile.ToString() + "/" + LST_PC_FILES.SelectedItems.Count.ToString();
+                            SetText(LB_CNTS_FILES_NUM, LB_CNTS_FILES_NUM.ForeColor, gCurCntsFile.ToString() + "/" + LST_PC_FILES.SelectedItems.Count.ToString());
                             try
                             {
                                 if (new_n_same[i] == 0)
@@ -833,20 +833,20 @@ namespace LORDENIA
                                     System.Threading.Thread.Sleep(500);
                                     if (fdown_res != 0)
                                     {
-                                        MessageBox.Show("Some problem happended");
+                                        Invoke(new Action(() => MessageBox.Show("Some problem happended")));
                                     }
-                                    else
+                                    else Invoke(new Action(() =>
                                     {
                                         LST_RWC_FLIST.Items.Add(LST_PC_FILES.SelectedItems[i].ToString());
                                         LST_RWC_FLIST.TopIndex = LST_RWC_FLIST.Items.Count - 1;
-                                    }
+                                    }));
                                 }
 
 
                             }
                             catch (Exception _e)
                             {
-                                MessageBox.Show(_e.ToString());
+                                Invoke(new Action(() => MessageBox.Show(_e.ToString())));
                             }
 
                         }
@@ -859,7 +859,7 @@ namespace LORDENIA
             if (!CK_RT.Checked)
             {
                 enable_form();
-                hide_win(PN_DIAGNOSE);
+                Invoke(new Action(() => hide_win(PN_DIAGNOSE)));
 
                 get_dorribex2010_flist();
                 Thread.Sleep(100);

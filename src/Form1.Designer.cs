@@ -277,7 +277,7 @@ namespace LORDENIA
         {
             rwc.Dlg_Enable(PN_MENU_BUTTON, true);
             rwc.Dlg_Enable(TAB_MAIN, true);
-            LST_PC_FILES.SelectionMode = SelectionMode.MultiExtended;
+            Invoke(new System.Action(() => LST_PC_FILES.SelectionMode = SelectionMode.MultiExtended));
         }
 
 
