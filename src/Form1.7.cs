@@ -611,6 +611,8 @@ namespace LORDENIA {
         }
 
         void show_win(Panel myPn) {
+            // Called from a worker, the panel is moved on the UI thread.
+            if (InvokeRequired) { Invoke(new Action(() => show_win(myPn))); return; }
             if (myPn == PN_RBT_DEBUG) {
                 myPn.Location = new Point((Size.Width) - myPn.Size.Width - 50, Size.Height - myPn.Size.Height - 50);
             }
@@ -625,6 +627,7 @@ namespace LORDENIA {
         }
 
         void hide_win(Panel myPn) {
+            if (InvokeRequired) { Invoke(new Action(() => hide_win(myPn))); return; }
             if(myPn == PN_FDOWN_WARNING) {
                 // Panels are hidden by moving them off screen. Only the warning panel also clears
                 // the showing flag.

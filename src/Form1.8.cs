@@ -105,7 +105,7 @@ namespace LORDENIA
             fdisk_size();
 
             enable_form();
-            Invoke(new Action(() => hide_win(PN_FORMAT_SD_WIN)));
+            hide_win(PN_FORMAT_SD_WIN);
 
             // After a format the device list is emptied locally rather than re-read.
             Invoke(new Action(LST_RWC_FLIST.Items.Clear));
@@ -695,7 +695,7 @@ namespace LORDENIA
                 else
                 {
                     gCurCntsFile = 0;
-                    Invoke(new Action(() => show_win(PN_DIAGNOSE)));
+                    show_win(PN_DIAGNOSE);
                     int i;
 
                     rmt.g_bDownThreadAlive = true;
@@ -859,7 +859,7 @@ namespace LORDENIA
             if (!CK_RT.Checked)
             {
                 enable_form();
-                Invoke(new Action(() => hide_win(PN_DIAGNOSE)));
+                hide_win(PN_DIAGNOSE);
 
                 get_dorribex2010_flist();
                 Thread.Sleep(100);
