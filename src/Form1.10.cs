@@ -123,7 +123,7 @@ namespace LORDENIA
                 SetText(RTB_DISP_MSG, color, "SDC_MODE : 16QAM\n");
                 SetText(RTB_DISP_MSG, color, "PRT_LEVEL : 1\n");
                 SetText(RTB_DISP_MSG, color, "INTERLEAVE : SHORT\n");
-                SetText(RTB_DISP_MSG, color, "BANDWDITH : " + CB_MRR_7_8_WANT_BW.Text + " kHz\n");
+                SetText(RTB_DISP_MSG, color, "BANDWDITH : " + CB_MRR_7_7_WANT_BW.Text + " kHz\n");
                 SetText(RTB_DISP_MSG, color, "RF FREQ. : " + rwc.Dlg_GetNumVal(NUM_MRR_7_7_UNWANT_FREQ) + " kHz\n");
                 SetText(RTB_DISP_MSG, color, "RF POWER : " + unwant_pow + "dBuV(" +
                                              (unwant_pow - 107) + "dBm)\n");

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -92,6 +93,12 @@ namespace LORDENIA.Tests
                 Assert.Contains("UNWANTED SIGNALS", app.Get<RichTextBox>("RTB_DISP_MSG").Text);
                 Assert.EndsWith("7.6 Adjacent channel selectivity", app.Get<GroupBox>("GR_TEST_BLOCK_DIAGRAM").Text);
                 Assert.NotNull(app.Get<PictureBox>("PB_DRM_MR_ENV").Image);
+
+                app.Get<ComboBox>("CB_MRR_7_8_WANT_BW").SelectedItem = "20";
+                app.Get<ComboBox>("CB_MRR_7_7_WANT_BW").SelectedItem = "10";
+                app.Click("BT_MRR_7_7_SET");
+                var shown = app.Get<RichTextBox>("RTB_DISP_MSG").Lines;
+                Assert.Equal(new[] { "BANDWDITH : 10 kHz", "BANDWDITH : 10 kHz" }, shown.Where(l => l.StartsWith("BANDWDITH")));
             }
         }
     }
