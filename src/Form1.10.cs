@@ -576,12 +576,12 @@ namespace LORDENIA
             {
                 if (gUpdate_SvrFlist_flag_abort != 1)
                 {
-                    MessageBox.Show("Cannot connect to the RWC server");
+                    Invoke(new Action(() => MessageBox.Show("Cannot connect to the RWC server")));
                 }
             }
             else
             {
-                LST_SVR_FILES.DataSource = lstr;
+                Invoke(new Action(() => LST_SVR_FILES.DataSource = lstr));
             }
 
             // The form is re-enabled on both the success path and the failure path.
@@ -592,7 +592,7 @@ namespace LORDENIA
             gUpdate_SvrFlist_flag_abort = 0; //not aborted
 
             // The wait text is restored for the next time the wait window is shown.
-            TB_WAIT_UPDATING_MSG.Text = "Updating file information";
+            SetText(TB_WAIT_UPDATING_MSG, TB_WAIT_UPDATING_MSG.ForeColor, "Updating file information");
 
         }
 

@@ -26,6 +26,8 @@ namespace LORDENIA
 
                 List<string> files = ftpStreamReader.ReadToEnd()
                     .Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).ToList();
+                ftpStreamReader.Close();
+                ftpResponse.Close();
                 List<string> sized_list = new List<string>();
                 List<string> shrt_list = new List<string>();
                 List<string> sized_list_view = null;
@@ -65,13 +67,14 @@ namespace LORDENIA
 
                 for (int des_idx = 0; des_idx < shrt_list.Count; des_idx++)
                 {
-                    TB_WAIT_UPDATING_MSG.Text = "Updating file information " + (des_idx + 1).ToString() + " of " + shrt_list.Count.ToString();
+                    SetText(TB_WAIT_UPDATING_MSG, TB_WAIT_UPDATING_MSG.ForeColor, "Updating file information " + (des_idx + 1).ToString() + " of " + shrt_list.Count.ToString());
                     FtpWebRequest ftpFileSizeRequest = (FtpWebRequest)WebRequest.Create(new Uri(FTP_FILE_SVR_PATH + "//" + shrt_list[des_idx].ToString()));
                     ftpFileSizeRequest.Method = WebRequestMethods.Ftp.GetFileSize;
                     ftpFileSizeRequest.Credentials = new NetworkCredential("<ftp-user>", "<ftp-password>");
 
                     ftpResponse = (FtpWebResponse)ftpFileSizeRequest.GetResponse();
                     long fileSizeOnServer = ftpResponse.ContentLength;
+                    ftpResponse.Close();
                     // Prefixes the size to the name in place, so every returned entry reads like "
                     // 1.500 MB \tname". 1,572,864 bytes / 1024 / 1024 = 1.500, right-aligned to 8
                     // characters.
@@ -92,16 +95,16 @@ namespace LORDENIA
                     if (gUpdate_SvrFlist_flag_abort == 1)
                     {
                         sized_list_view = fileSize.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).ToList();
-                        LST_FTP_FSIZE.DataSource = sized_list_view;
+                        Invoke(new Action(() => LST_FTP_FSIZE.DataSource = sized_list_view));
                         return sized_list;
                     }
                 }
                 sized_list_view = fileSize.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).ToList();
-                LST_FTP_FSIZE.DataSource = sized_list_view;
+                Invoke(new Action(() => LST_FTP_FSIZE.DataSource = sized_list_view));
                 ftpStreamReader.Close();
                 ftpResponse.Close();
 
-                TB_WAIT_UPDATING_MSG.Text = "";
+                SetText(TB_WAIT_UPDATING_MSG, TB_WAIT_UPDATING_MSG.ForeColor, "");
                 return shrt_list;
             }
             catch (Exception e )
