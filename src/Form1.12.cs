@@ -724,8 +724,15 @@ namespace LORDENIA
         private void TB_CUR_PATH_MouseClick(System.Object sender, System.Windows.Forms.MouseEventArgs e)
         {
             // The path text is handed to the shell, which opens a folder in Explorer. An invalid
-            // path throws here, because nothing catches it.
-            Process.Start(TB_CUR_PATH.Text);
+            // path only shows a message.
+            try
+            {
+                Process.Start(TB_CUR_PATH.Text);
+            }
+            catch (System.Exception)
+            {
+                MessageBox.Show("cannot open path\n" + TB_CUR_PATH.Text);
+            }
         }
 
         private void LST_XFER_FILES_MouseUp(System.Object sender, MouseEventArgs e)
