@@ -436,6 +436,7 @@ namespace LORDENIA
                     // Some punctuation goes out as a named token (BACK_SLASH, COLON, SEMI_COLON,
                     // DOUBLE_QUOTE, SINGLE_QUOTE, MINUS, DOT) and the rest as the literal
                     // character. Tokens are sent exactly as written.
+                    case Keys.OemPipe:
                     case Keys.OemBackslash:
                         if (Control.ModifierKeys == Keys.Shift)
                         {
