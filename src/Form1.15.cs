@@ -8,6 +8,7 @@ using Exocortex.DSP;
 using System.Net.Sockets;
 using System.Diagnostics;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Linq;
 //-----------------------------------------------------------
 
@@ -19,7 +20,7 @@ namespace LORDENIA
     public partial class Form1 : Form
     {
         //=====================================================
-        private void PB_SCREEN_MouseClick(object sender, MouseEventArgs e)
+        private async void PB_SCREEN_MouseClick(object sender, MouseEventArgs e)
         {
             rwc.Dlg_SetFocus(PB_SCREEN);
 
@@ -130,11 +131,11 @@ namespace LORDENIA
                             rmt.query_remote_cmd(rmt.rwcSock1,
                                         "KEY:POPUP_CUR " + i.ToString());
                             rmt.gWaiting_flag = 1;
-                            // The click handler blocks the UI thread for 15 seconds here;
+                            // The click handler waits 15 seconds here without blocking the UI thread;
                             // gWaiting_flag stays 1 for that whole span and is cleared only after
-                            // the sleep, so anything polling it sees the popup command as still in
+                            // the wait, so anything polling it sees the popup command as still in
                             // progress.
-                            Thread.Sleep(15000);
+                            await Task.Delay(15000);
                             rmt.gWaiting_flag = 0;
                             break;
                         }
