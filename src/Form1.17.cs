@@ -78,6 +78,7 @@ namespace LORDENIA
                         {
                             aa.FZoomLevel = 0;
                             xAxis.ScaleView.ZoomReset();
+                            xAxis2.ScaleView.ZoomReset();
                         }
                         else
                         {
@@ -690,9 +691,12 @@ namespace LORDENIA
         {
             if (CK_VIEW_RWC2010M_SCR.Checked == false)
             {
-                // Disposing the shown image frees it while hidden. The PictureBox still holds the
-                // reference, so it must be replaced before it is drawn again.
-                PB_RWC2010M_SCR.Image.Dispose();
+                // Disposing the shown image frees it while hidden. The PictureBox reference is
+                // cleared first, so nothing is drawn until a new image is set.
+                Image oldImg = PB_RWC2010M_SCR.Image;
+                PB_RWC2010M_SCR.Image = null;
+                if (oldImg != null)
+                    oldImg.Dispose();
             }
         }
 
