@@ -87,10 +87,9 @@ namespace LORDENIA
         {
             try
             {
-                // Only a thread that is exactly in the Running state is aborted. A sleeping or
-                // waiting thread is left alone. Any exception, including one from an unset thread
-                // field, is swallowed.
-                if (fdel_thr.ThreadState == System.Threading.ThreadState.Running)
+                // Any live thread is aborted, including one that is sleeping or waiting. Any
+                // exception, including one from an unset thread field, is swallowed.
+                if (fdel_thr.IsAlive)
                 {
                     fdel_thr.Abort();
                 }
@@ -145,9 +144,9 @@ namespace LORDENIA
             List<string> sort_cont = new List<string>();
             try
             {
-                // An empty or unreadable folder returns at once and leaves the list and label as
-                // they were.
-                if (Directory.GetFiles(fullpath).Length == 0) { return; }
+                // An unreadable folder, or an empty one outside mode 1, returns at once and leaves
+                // the list and label as they were.
+                if (Directory.GetFiles(fullpath).Length == 0 && mode != 1) { return; }
             }
             catch { return; }
             int i=0;
@@ -177,10 +176,10 @@ namespace LORDENIA
                     }
 
                     // The list is built for every mode, but only mode 1 updates the control. If no
-                    // file matches, this loop never runs, so the list and LbInfo keep their
-                    // previous contents.
+                    // file matches, the list is cleared and LbInfo shows "NO file".
                     if (mode == 1)
                     {
+                        if (sort_cont.Count == 0 && myLst.Items.Count != 0) { myLst.DataSource = sort_cont; LbInfo.Text = "NO file"; }
                         for (int j = 0; j < sort_cont.Count; j++)
                         {
                             // The count test runs first, so Items[j] is read only when both lists
@@ -211,7 +210,8 @@ namespace LORDENIA
             List<string> sort_cont = new List<string>();
             try
             {
-                if (Directory.GetFiles(fullpath).Length == 0) { return; }
+                // Only an unreadable folder returns at once; an empty one is listed as empty.
+                Directory.GetFiles(fullpath);
             }
             catch { return; }
 

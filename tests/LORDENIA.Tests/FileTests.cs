@@ -49,6 +49,10 @@ namespace LORDENIA.Tests
                 Assert.Equal("1 files will be deleted.\nWant to delete file?\n", app.Messages.Single());
                 Assert.False(File.Exists(Path.Combine(dir, "a.wav")));
                 Assert.Equal(new[] { "   0.001 MB \tb.eti" }, Items(app, "LST_PC_FILES"));
+                File.Delete(Path.Combine(dir, "b.eti"));
+                File.Delete(Path.Combine(dir, "c.txt"));
+                App.Until(() => Items(app, "LST_PC_FILES").Length == 0, 5000);
+                Assert.Equal("NO file", app.Get<TextBox>("LB_NUM_XFER_FILES").Text);
 
                 app.Messages.Clear();
                 foreach (var b in new[] { "BT_GET_RWC_FLIST", "BT_DEL_FILE_OF_RWC", "BT_FORMAT_SD", "BT_DOWN_FILE_TO_RWC" })
