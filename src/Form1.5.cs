@@ -488,6 +488,12 @@ namespace LORDENIA
                         catch (Exception ex)
                         {
                             TB_EQP_IP_1.Enabled = true;
+                            if (rmt.rwcSock1 != null)
+                                rmt.rwcSock1.Close();
+                            myBT.Text = "CONNECT";
+                            myBT.BackColor = Color.LightGray;
+                            GR_DRM_MRR_RWC_EQ_1.BackColor = Color.DarkGray;
+                            set_menu_btn_all();
                             MessageBox.Show("con_rwc() \n" + ex.ToString());
                             rmt.RemoteIpEndPoint1 = null;
                             return;
