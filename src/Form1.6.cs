@@ -274,29 +274,41 @@ namespace LORDENIA
         private void scrip_thrd_1()
         {
             run_script_thread(rmt.rwcSock1, RTB_CTRL_PANEL_1, gRunning_Script_1_Flag);
-            BT_RUN_SCRIPT_1.Text = "RUN";
-            set_btn_release_img(BT_RUN_SCRIPT_1);
+            this.Invoke((MethodInvoker)delegate
+            {
+                BT_RUN_SCRIPT_1.Text = "RUN";
+                set_btn_release_img(BT_RUN_SCRIPT_1);
+            });
             gRunning_Script_1_Flag = false;
         }
         private void scrip_thrd_2()
         {
             run_script_thread(rmt.rwcSock2, RTB_CTRL_PANEL_2, gRunning_Script_2_Flag);
-            BT_RUN_SCRIPT_2.Text = "RUN";
-            set_btn_release_img(BT_RUN_SCRIPT_2);
+            this.Invoke((MethodInvoker)delegate
+            {
+                BT_RUN_SCRIPT_2.Text = "RUN";
+                set_btn_release_img(BT_RUN_SCRIPT_2);
+            });
             gRunning_Script_2_Flag = false;
         }
         private void scrip_thrd_3()
         {
             run_script_thread(rmt.rwcSock3, RTB_CTRL_PANEL_3, gRunning_Script_3_Flag);
-            BT_RUN_SCRIPT_3.Text = "RUN";
-            set_btn_release_img(BT_RUN_SCRIPT_3);
+            this.Invoke((MethodInvoker)delegate
+            {
+                BT_RUN_SCRIPT_3.Text = "RUN";
+                set_btn_release_img(BT_RUN_SCRIPT_3);
+            });
             gRunning_Script_3_Flag = false;
         }
         private void scrip_thrd_4()
         {
             run_script_thread(rmt.rwcSock4, RTB_CTRL_PANEL_4, gRunning_Script_4_Flag);
-            BT_RUN_SCRIPT_4.Text = "RUN";
-            set_btn_release_img(BT_RUN_SCRIPT_4);
+            this.Invoke((MethodInvoker)delegate
+            {
+                BT_RUN_SCRIPT_4.Text = "RUN";
+                set_btn_release_img(BT_RUN_SCRIPT_4);
+            });
             gRunning_Script_4_Flag = false;
         }
         /// <summary>
@@ -307,7 +319,8 @@ namespace LORDENIA
         private void run_script_thread(Socket mySock, RichTextBox myRTB, bool running_flag)
         {
             int i = 0;
-            string[] lines = myRTB.Lines;
+            string[] lines = null;
+            myRTB.Invoke((MethodInvoker)delegate { lines = myRTB.Lines; });
             for (i = 0; i < lines.Length; i++)
             {
                 // Because running_flag is a copy, this check only matters when the thread starts
@@ -351,8 +364,15 @@ namespace LORDENIA
                             }
 
                             // The value is in milliseconds. A negative number other than -1 makes
-                            // Thread.Sleep throw, which is not caught here and ends the thread.
-                            System.Threading.Thread.Sleep(int.Parse(sleep_value));
+                            // Thread.Sleep throw, and the line is then skipped like a non-numeric value.
+                            try
+                            {
+                                System.Threading.Thread.Sleep(int.Parse(sleep_value));
+                            }
+                            catch (ArgumentOutOfRangeException)
+                            {
+                                continue;
+                            }
                         }
                     }
                     else
@@ -372,14 +392,17 @@ namespace LORDENIA
                 System.Threading.Thread.Sleep(100);
                 // The panel's button is found by comparing socket references, so two panels
                 // sharing the same socket object would update only the first matching button.
-                if (mySock == rmt.rwcSock1)
-                    set_btn_release_img(BT_RUN_SCRIPT_1);
-                else if (mySock == rmt.rwcSock2)
-                    set_btn_release_img(BT_RUN_SCRIPT_2);
-                else if (mySock == rmt.rwcSock3)
-                    set_btn_release_img(BT_RUN_SCRIPT_3);
-                else if (mySock == rmt.rwcSock4)
-                    set_btn_release_img(BT_RUN_SCRIPT_4);
+                this.Invoke((MethodInvoker)delegate
+                {
+                    if (mySock == rmt.rwcSock1)
+                        set_btn_release_img(BT_RUN_SCRIPT_1);
+                    else if (mySock == rmt.rwcSock2)
+                        set_btn_release_img(BT_RUN_SCRIPT_2);
+                    else if (mySock == rmt.rwcSock3)
+                        set_btn_release_img(BT_RUN_SCRIPT_3);
+                    else if (mySock == rmt.rwcSock4)
+                        set_btn_release_img(BT_RUN_SCRIPT_4);
+                });
             }
         }
 

@@ -80,6 +80,11 @@ namespace LORDENIA.Tests
                 App.Pump(1700);
                 Assert.Null(unit.Stored("SETUP:POWER"));
 
+                box.Text = "sleep -5\nCONF:SETUP:POWER -20";
+                app.Click("BT_RUN_SCRIPT_2");
+                App.Until(() => !app.Get<System.Threading.Thread>("script_run_thr_2").IsAlive);
+                Assert.Equal("-20", unit.Stored("SETUP:POWER"));
+
                 app.Click("BT_CLR_SCRIPT_2");
                 app.Click("BT_RUN_SCRIPT_2");
                 App.Until(() => app.Messages.Count > 0);
