@@ -673,13 +673,15 @@ namespace LORDENIA {
             request.Method = WebRequestMethods.Ftp.GetFileSize;
 
             try {
-                FtpWebResponse resp = (FtpWebResponse)request.GetResponse();
-                return true;
+                using (FtpWebResponse resp = (FtpWebResponse)request.GetResponse()) {
+                    return true;
+                }
             }
             catch (WebException wex) {
                 // Only "file unavailable" is a clear no. Other FTP errors also return false, so
                 // the caller reports the file as not found.
-                if (((FtpWebResponse)wex.Response).StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
+                FtpWebResponse wresp = wex.Response as FtpWebResponse;
+                if (wresp != null && wresp.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
                     return false;
             }
             return false;
@@ -746,10 +748,9 @@ namespace LORDENIA {
                                     break;
                                 }
 
-                                // This is a substring test on the full path, so "a.ts" also
-                                // matches "data.ts" or a folder containing that text. The first
-                                // match decides the skip flag.
-                                if (files_in_pc[j].Contains(fname)) {
+                                // This compares the local file name with the server name,
+                                // ignoring case. The first match decides the skip flag.
+                                if (Path.GetFileName(files_in_pc[j]).Equals(fname, StringComparison.OrdinalIgnoreCase)) {
                                     FileInfo file_tmp = new FileInfo(files_in_pc[j]);
                                     string f_size_tmp_string = (file_tmp.Length / 1024.0 / 1024.0).ToString("F3");
 
@@ -771,8 +772,8 @@ namespace LORDENIA {
                                         break;
                                     }
                                     else {
-                                        // With neither size option checked, any local file whose
-                                        // path contains the name counts as present and is skipped.
+                                        // With neither size option checked, any local file with
+                                        // the same name counts as present and is skipped.
                                         override_flg = 1;
                                         break;
                                     }

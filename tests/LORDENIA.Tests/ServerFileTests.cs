@@ -81,9 +81,11 @@ namespace LORDENIA.Tests
                 var shown = new System.Collections.Generic.List<string>();
                 app.Get<WebClient>("_WebClient").DownloadProgressChanged += (o, e) =>
                     shown.Add(per.Text + (per.Text == (int)(e.BytesReceived * 100.0 / e.TotalBytesToReceive) + " %" ? "" : " at " + e.BytesReceived));
-                app.Click("BT_GO_FTP_FDOWN");
                 string dl = Path.Combine(app.Dir, "contents_files");
-                App.Until(() => app.Get<ListBox>("LST_PC_FILES").Items.Count == 2 && app.Get<TabControl>("TAB_MAIN").Enabled, 20000);
+                File.WriteAllBytes(Path.Combine(dl, "data.eti"), new byte[eti.Length]);
+                app.Get<RadioButton>("CK_FTP_DOWN_WITH_DIFF_SIZE").Checked = true;
+                app.Click("BT_GO_FTP_FDOWN");
+                App.Until(() => app.Get<ListBox>("LST_PC_FILES").Items.Count == 3 && app.Get<TabControl>("TAB_MAIN").Enabled, 20000);
                 Assert.Equal(wav, File.ReadAllBytes(Path.Combine(dl, "b.wav")));
                 Assert.Equal(eti, File.ReadAllBytes(Path.Combine(dl, "a.eti")));
                 Assert.Equal(2, app.Messages.Count);
