@@ -962,10 +962,8 @@ namespace LORDENIA
             int result;
             try
             {
-                // CreateDirectory does nothing if the path exists. It throws on an invalid path,
-                // which suppresses the list refresh.
-                System.IO.Directory.CreateDirectory(TB_CUR_PATH.Text);
-                result = 1;
+                // The list is refreshed only when the path names an existing directory.
+                result = System.IO.Directory.Exists(TB_CUR_PATH.Text) ? 1 : 0;
             }
             catch (Exception)
             {
