@@ -291,6 +291,13 @@ namespace LORDENIA
             }
             LST_PC_FILES.SelectionMode = SelectionMode.One;
 
+            if (LST_PC_FILES.SelectedItem == null)
+            {
+                LST_PC_FILES.SelectionMode = SelectionMode.MultiExtended;
+                MessageBox.Show("Please, select a file first");
+                return;
+            }
+
             LB_RT_TX_FNAME.Text = LST_PC_FILES.SelectedItem.ToString().Replace(" ", "").Replace("\t", " ");
 
             disable_form();

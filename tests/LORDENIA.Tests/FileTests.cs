@@ -128,6 +128,11 @@ namespace LORDENIA.Tests
                 app.Connect(unit);
                 App.Until(() => Idle(app), 20000);
                 app.Click("BT_GET_FLIST_PC");
+                app.Get<ListBox>("LST_PC_FILES").ClearSelected();
+                app.Click("BT_SHOW_STREAMING_PN");
+                Assert.Equal(new[] { "Please, select a file first" }, app.Messages);
+                app.Messages.Clear();
+                app.Get<ListBox>("LST_PC_FILES").SetSelected(0, true);
                 app.Click("BT_SHOW_STREAMING_PN");
                 var track = app.Get<TrackBar>("TRB_START_P");
                 track.Value = 250;
