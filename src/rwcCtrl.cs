@@ -72,10 +72,8 @@ namespace LORDENIA
 
                 if (Tab.InvokeRequired)
                 {
-                    // The invoked call's result is discarded; SelectedTab is then read from the
-                    // worker thread after Invoke has returned.
-                    Tab.Invoke(_TabpGetter, new object[] { Tab});
-                    return Tab.SelectedTab;
+                    // SelectedTab is read on the UI thread and returned from the marshalled call.
+                    return (TabPage)Tab.Invoke(_TabpGetter, new object[] { Tab});
                 }
                 else
                 {
@@ -99,10 +97,8 @@ namespace LORDENIA
 
                 if (ctrl.InvokeRequired)
                 {
-                    // The value returned by the marshalled call is dropped, and Value is read
-                    // again on the calling thread.
-                    ctrl.Invoke(_NumValGetter, new object[] { ctrl });
-                    return ctrl.Value;
+                    // The value is read on the UI thread and returned from the marshalled call.
+                    return (decimal)ctrl.Invoke(_NumValGetter, new object[] { ctrl });
                 }
                 else
                 {
@@ -126,10 +122,8 @@ namespace LORDENIA
 
                 if (ctrl.InvokeRequired)
                 {
-                    // The marshalled result is ignored and Visible is read again off the UI
-                    // thread.
-                    ctrl.Invoke(_VisGetter, new object[] { ctrl });
-                    return ctrl.Visible;
+                    // Visible is read on the UI thread and returned from the marshalled call.
+                    return (bool)ctrl.Invoke(_VisGetter, new object[] { ctrl });
                 }
                 else
                 {
@@ -154,10 +148,8 @@ namespace LORDENIA
 
                 if (ctrl.InvokeRequired)
                 {
-                    // Checked is read again after Invoke returns, not taken from the marshalled
-                    // call's result.
-                    ctrl.Invoke(_CkGetter, new object[] { ctrl });
-                    return ctrl.Checked;
+                    // Checked is read on the UI thread and returned from the marshalled call.
+                    return (bool)ctrl.Invoke(_CkGetter, new object[] { ctrl });
                 }
                 else
                 {
