@@ -186,11 +186,11 @@ namespace LORDENIA
             {
                 int ContentType_EXTERNAL_flag = 0;
                 string q_out = "";
-                string ws_mode = rmt.query_remote_cmd(rmt.rwcSock1, "READ:SETUP:TESTER_MODE?\n");
+                string tester_mode = rmt.query_remote_cmd(rmt.rwcSock1, "READ:SETUP:TESTER_MODE?\n");
                 // Modes are matched by substring in this order, so the first branch that matches
                 // wins. A mode matching none of them skips the EXTERNAL check and streams
                 // directly.
-                if (ws_mode.Contains("DAB"))
+                if (tester_mode.Contains("DAB"))
                 {
                     ContentType_EXTERNAL_flag = 0;
                     // DAB components 0 to 14 are checked. One EXTERNAL component is enough.
@@ -209,7 +209,7 @@ namespace LORDENIA
                         return;
                     }
                 }
-                else if (ws_mode.Contains("DRM"))
+                else if (tester_mode.Contains("DRM"))
                 {
                     for (int type_id = 0; type_id < 4; type_id++)
                     {
@@ -226,7 +226,7 @@ namespace LORDENIA
                         return;
                     }
                 }
-                else if (ws_mode.Contains("ETI") || ws_mode.Contains("MDI"))
+                else if (tester_mode.Contains("ETI") || tester_mode.Contains("MDI"))
                 {
                     ContentType_EXTERNAL_flag = 0;
                     q_out = rmt.query_remote_cmd(rmt.rwcSock1, "READ:ETI:CONFIG:CONTENTS_TYPE?\n");
@@ -236,7 +236,7 @@ namespace LORDENIA
                         return;
                     }
                 }
-                else if (ws_mode.Contains("FM") || ws_mode.Contains("AM"))
+                else if (tester_mode.Contains("FM") || tester_mode.Contains("AM"))
                 {
                     int valid_sw_ver = 0;
                     string sw_ver = rmt.query_remote_cmd("READ:SETUP:SYSTEM:SW_VERSION?");
@@ -267,7 +267,7 @@ namespace LORDENIA
 
                     for (rd_loop_cnt = 0; rd_loop_cnt < end_cnt; rd_loop_cnt++)
                     {
-                        if (ws_mode.Contains("FM"))
+                        if (tester_mode.Contains("FM"))
                         {
                             if (gSwVer < 1.51)
                             {
@@ -278,7 +278,7 @@ namespace LORDENIA
                                 q_out = rmt.query_remote_cmd(rmt.rwcSock1, "READ:ANALOG:FM:CONTENTS_TYPE? " + rd_loop_cnt);
                             }
                         }
-                        else if (ws_mode.Contains("AM"))
+                        else if (tester_mode.Contains("AM"))
                         {
                             // Setting the counter to end_cnt makes the AM check run exactly once.
                             rd_loop_cnt = end_cnt;

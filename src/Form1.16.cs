@@ -884,7 +884,7 @@ namespace LORDENIA
             }
             return data;
         }
-        double ImaginaryNumberMagnitude(double x, double y)
+        double ComplexMagnitude(double x, double y)
         {
             return Math.Sqrt((x * x) + (y * y));
         }
@@ -929,7 +929,7 @@ namespace LORDENIA
             {
                 // Magnitude of each bin. Swapping the real and imaginary arguments does not change
                 // the result.
-                aa.wfft_buff[k] = ImaginaryNumberMagnitude(data[k].Im, data[k].Re);
+                aa.wfft_buff[k] = ComplexMagnitude(data[k].Im, data[k].Re);
             }
 
 

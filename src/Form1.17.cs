@@ -206,27 +206,27 @@ namespace LORDENIA
         /// </summary>
         private void CHR_AUDIO_SIGNAL_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            int regMethod = 0;
+            int hasSignal = 0;
             int maxAmplitude = 1;
             if (RB_LEFT_ADO.Checked)
             {
-                regMethod = aa.gWav_max_value_l > 0.01 ? 1 : 0;
+                hasSignal = aa.gWav_max_value_l > 0.01 ? 1 : 0;
                 maxAmplitude = (int)(aa.gWav_max_value_l * 120);
             }
             else if (RB_RIGHT_ADO.Checked)
             {
-                regMethod = aa.gWav_max_value_r > 0.01 ? 1 : 0;
+                hasSignal = aa.gWav_max_value_r > 0.01 ? 1 : 0;
                 maxAmplitude = (int)(aa.gWav_max_value_r * 120);
             }
             else if (RB_BOTH_ADO.Checked)
             {
-                regMethod = (aa.gWav_max_value_r > 0.01 || aa.gWav_max_value_l > 0.01) ? 1 : 0;
+                hasSignal = (aa.gWav_max_value_r > 0.01 || aa.gWav_max_value_l > 0.01) ? 1 : 0;
                 maxAmplitude = aa.gWav_max_value_r > aa.gWav_max_value_l ? (int)(aa.gWav_max_value_r * 120) : (int)(aa.gWav_max_value_l * 120);
 
             }
             // A peak of 0.01 or less is treated as no signal, and the scale falls back to plus or
             // minus 0.1.
-            if (regMethod == 1)
+            if (hasSignal == 1)
             {
                 double axisMax = maxAmplitude / 100.0;
                 if (axisMax >= 0.01)

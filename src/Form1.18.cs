@@ -62,8 +62,8 @@ namespace LORDENIA
         {
             if (gRWC2010_SYNC_Flag != 1)
             {
-                NumericUpDown myHandleID = (NumericUpDown)sender;
-                myHandleID.Select(0, myHandleID.Text.Length);
+                NumericUpDown num_box = (NumericUpDown)sender;
+                num_box.Select(0, num_box.Text.Length);
             }
         }
 
@@ -135,8 +135,8 @@ namespace LORDENIA
         {
             if (gRWC2010_SYNC_Flag != 1)
             {
-                NumericUpDown myHandleID = (NumericUpDown)sender;
-                myHandleID.Select(0, myHandleID.Text.Length);
+                NumericUpDown num_box = (NumericUpDown)sender;
+                num_box.Select(0, num_box.Text.Length);
             }
         }
 
@@ -159,14 +159,14 @@ namespace LORDENIA
         /// </summary>
         private int find_dab_ch(NumericUpDown myFreq, ComboBox myCH)
         {
-            int my_ch_freq = CB_DAB_FREQ_LIST.Items.IndexOf((rwc.Dlg_GetNumVal(myFreq).ToString()));
-            if (my_ch_freq == -1)
+            int ch_idx = CB_DAB_FREQ_LIST.Items.IndexOf((rwc.Dlg_GetNumVal(myFreq).ToString()));
+            if (ch_idx == -1)
             {
                 // An unknown frequency selects the channel box's last entry. An empty channel box
                 // gives -1, which clears the selection.
                 return myCH.Items.Count - 1;
             }
-            return my_ch_freq;
+            return ch_idx;
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace LORDENIA
             // If opening the file throws, the method returns before any key is written. The file
             // then keeps whatever it held before, and the current settings are not saved.
             try {
-                ini_win.INIFile(INI_TESTED_VAL_FNAME);
+                ini_win.SetPath(INI_TESTED_VAL_FNAME);
             }
             catch(Exception ex)
             {  // 何故か、ファイルが見つからないとき、正常に制御が戻らない。

@@ -50,7 +50,7 @@ namespace LORDENIA
     }
 
     /// <summary>
-    /// Wraps the Win32 private profile API. Call INIFile first; every read and write uses path.
+    /// Wraps the Win32 private profile API. Call SetPath first; every read and write uses path.
     /// </summary>
     internal class IniFile
     {
@@ -72,7 +72,7 @@ namespace LORDENIA
         /// <summary>
         /// Only this method sets path.
         /// </summary>
-        public void INIFile(string INIPath)
+        public void SetPath(string INIPath)
         {
             this.path = INIPath;
         }
@@ -206,7 +206,7 @@ namespace LORDENIA
     /// </summary>
     public class RadioListButton : ListBox
     {
-        private Size s;
+        private Size glyphSize;
         public RadioListButton()
         {
             DrawMode = DrawMode.OwnerDrawFixed;
@@ -214,7 +214,7 @@ namespace LORDENIA
             // handle.
             using (var g = System.Drawing.Graphics.FromHwnd(IntPtr.Zero))
             {
-                s = RadioButtonRenderer.GetGlyphSize(g, System.Windows.Forms.VisualStyles.RadioButtonState.CheckedNormal);
+                glyphSize = RadioButtonRenderer.GetGlyphSize(g, System.Windows.Forms.VisualStyles.RadioButtonState.CheckedNormal);
             }
         }
         protected override void OnDrawItem(DrawItemEventArgs e)
@@ -231,14 +231,14 @@ namespace LORDENIA
             {
                 // Centres the glyph in a square of side ItemHeight. With Font.Height 13
                 // (ItemHeight 15) and a 13x13 glyph, the offset is (15-13)/2 = 1.
-                p = new Point(r.Right - r.Height + (ItemHeight - s.Width) / 2, r.Top + (ItemHeight - s.Height) / 2);
+                p = new Point(r.Right - r.Height + (ItemHeight - glyphSize.Width) / 2, r.Top + (ItemHeight - glyphSize.Height) / 2);
                 // Text gets the remaining width, leaving the glyph square free.
                 r = new Rectangle(r.Left, r.Top, r.Width - r.Height, r.Height);
                 flags |= TextFormatFlags.Right | TextFormatFlags.RightToLeft;
             }
             else
             {
-                p = new Point(r.Left + (ItemHeight - s.Width) / 2, r.Top + (ItemHeight - s.Height) / 2);
+                p = new Point(r.Left + (ItemHeight - glyphSize.Width) / 2, r.Top + (ItemHeight - glyphSize.Height) / 2);
                 r = new Rectangle(r.Left + r.Height, r.Top, r.Width - r.Height, r.Height);
             }
             Color back = selected ? (Enabled ? SystemColors.Highlight : SystemColors.InactiveBorder) : BackColor;

@@ -24,7 +24,7 @@ namespace LORDENIA
             IniFile ini = new IniFile();
             try
             {
-                ini.INIFile(INI_TESTED_VAL_FNAME);
+                ini.SetPath(INI_TESTED_VAL_FNAME);
             }
             catch (Exception e)
             {

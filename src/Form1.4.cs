@@ -668,27 +668,27 @@ namespace LORDENIA
         }
 
         /// <summary>
-        /// XValue selects the target series and is not an X coordinate. BeginInvoke queues the work
-        /// on the UI thread and returns at once. Y1Value is bound only when the delegate runs, so
-        /// the caller must not refill that array after this call.
+        /// data_kind selects the target series. BeginInvoke queues the work on the UI thread and
+        /// returns at once. y_values is bound only when the delegate runs, so the caller must not
+        /// refill that array after this call.
         /// </summary>
-        private void SetChartDelegate(int XValue, double[] Y1Value) {
+        private void SetChartDelegate(int data_kind, double[] y_values) {
             BeginInvoke(new Action(delegate() {
                 try {
-                    if (XValue == aa.AA_LEFT_DATA) {
-                        CHR_AUDIO_SIGNAL.Series[0].Points.DataBindY(Y1Value);
-                    } else if (XValue == aa.AA_RIGHT_DATA) {
-                        CHR_AUDIO_SIGNAL.Series[1].Points.DataBindY(Y1Value);
-                    } else if (XValue == aa.AA_SPEC_DATA) {
-                        CHR_AUDIO_SPEC.Series[0].Points.DataBindY(Y1Value);
+                    if (data_kind == aa.AA_LEFT_DATA) {
+                        CHR_AUDIO_SIGNAL.Series[0].Points.DataBindY(y_values);
+                    } else if (data_kind == aa.AA_RIGHT_DATA) {
+                        CHR_AUDIO_SIGNAL.Series[1].Points.DataBindY(y_values);
+                    } else if (data_kind == aa.AA_SPEC_DATA) {
+                        CHR_AUDIO_SPEC.Series[0].Points.DataBindY(y_values);
 
                         // With max hold off, the held trace is cleared on every new spectrum.
                         // AA_SPEC_MAX data is ignored unless max hold is on.
                         if ((CK_SA_MAX_HOLD.Checked == false) && (CHR_AUDIO_SPEC.Series[1].Points.Count > 0)) {
                             CHR_AUDIO_SPEC.Series[1].Points.Clear();
                         }
-                    } else if ((XValue == aa.AA_SPEC_MAX) && (CK_SA_MAX_HOLD.Checked == true)) {
-                        CHR_AUDIO_SPEC.Series[1].Points.DataBindY(Y1Value);
+                    } else if ((data_kind == aa.AA_SPEC_MAX) && (CK_SA_MAX_HOLD.Checked == true)) {
+                        CHR_AUDIO_SPEC.Series[1].Points.DataBindY(y_values);
                     }
                 } catch (Exception ex) { }
             }));

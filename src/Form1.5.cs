@@ -128,7 +128,7 @@ namespace LORDENIA
             {
                 // Only the known rich text boxes get coloured, appended text; any other control
                 // has its Text replaced.
-                int len_flag = 1;
+                int known_rtb = 1;
                 RichTextBox rtb = new RichTextBox();
                 if (ctrl == RTB_DEBUG_1)
                     rtb = RTB_DEBUG_1;
@@ -145,7 +145,7 @@ namespace LORDENIA
                 else if (ctrl == RTB_SPY)
                     rtb = RTB_SPY;
                 else
-                    len_flag = 0;
+                    known_rtb = 0;
 
                 // "CLEAR RTB" is a control string that empties the box instead of being written.
                 // For a control that is not in the list, it clears a temporary box and leaves the
@@ -156,7 +156,7 @@ namespace LORDENIA
                     return;
                 }
 
-                if (len_flag == 1)
+                if (known_rtb == 1)
                 {
                     rtb.SelectionColor = c;
                     rtb.AppendText(s);
@@ -176,7 +176,7 @@ namespace LORDENIA
             IniFile iniFile = new IniFile();
             try
             {
-                iniFile.INIFile(UTIL_INI_FNAME);
+                iniFile.SetPath(UTIL_INI_FNAME);
             }
             catch (Exception)
             {
@@ -210,7 +210,7 @@ namespace LORDENIA
             IniFile iniFile = new IniFile();
             try
             {
-                iniFile.INIFile(UTIL_INI_FNAME);
+                iniFile.SetPath(UTIL_INI_FNAME);
             }
             catch (Exception)
             {

@@ -465,36 +465,36 @@ namespace LORDENIA {
                 }
                 
                 if (DialogResult.Yes == dr) {
-                    string cmd_str = "";
-                    int file_cnt = 0; string fnames = "";
-                    string cindex = ""; string cfsize = ""; string fsize = ""; string index = "";
-                    string nfsize = "";
+                    string fname = "";
+                    int file_cnt = 0; string index_list = "";
+                    string size_str = ""; string dev_index = ""; string name_list = ""; string grid_name = "";
+                    string del_cmd = "";
                     for (i = 0; i < LST_RWC_FLIST.SelectedItems.Count; i++) {
                         try {
-                            cmd_str = "";
-                            cmd_str = get_fname_from_list(LST_RWC_FLIST.SelectedItems[i].ToString());
+                            fname = "";
+                            fname = get_fname_from_list(LST_RWC_FLIST.SelectedItems[i].ToString());
                             // A 2010M unit takes one delete command per file by name. Other models
                             // get a single batched command built after the loop.
                             if (LB_EQP_1.Text.Contains("2010M")) {
-                                nfsize = "CONF:SETUP:FILE:DELETE " + cmd_str + "\n";
-                                rmt.query_remote_cmd(rmt.rwcSock1, nfsize);
+                                del_cmd = "CONF:SETUP:FILE:DELETE " + fname + "\n";
+                                rmt.query_remote_cmd(rmt.rwcSock1, del_cmd);
                                 continue;
                             }
 
-                            string[] lines = Regex.Split(get_fsize_from_rwc_file_bk(cmd_str), "\t");
+                            string[] lines = Regex.Split(get_fsize_from_rwc_file_bk(fname), "\t");
 
                             if (lines.Length > 1) {
-                                cindex      = lines[0] .Replace("\n", "").Replace("\t", "").Trim();
-                                cfsize      = lines[1] .Replace("\n", "").Replace("\t", "").Trim();
-                                index       = lines[2] .Replace("\n", "").Replace("\t", "").Trim();
+                                size_str  = lines[0] .Replace("\n", "").Replace("\t", "").Trim();
+                                dev_index = lines[1] .Replace("\n", "").Replace("\t", "").Trim();
+                                grid_name = lines[2] .Replace("\n", "").Replace("\t", "").Trim();
                             }
 
                             // Only files found in the backup grid with an index are counted into
                             // the batch.
-                            if (cindex .Length > 0) {
+                            if (size_str .Length > 0) {
                                 file_cnt ++;
-                                fnames += " " + cfsize;
-                                fsize  += "\n" + index;
+                                index_list += " " + dev_index;
+                                name_list  += "\n" + grid_name;
                             }
                         }
                         catch (Exception ex) {
@@ -504,9 +504,9 @@ namespace LORDENIA {
                     if (!LB_EQP_1.Text.Contains("2010M")) {
                         // The batch is sent only when at least one file resolved. The format is
                         // the count, then the space-separated values.
-                        nfsize = "CONF:SETUP:FILE:DELETE " + file_cnt.ToString() + fnames + "\n";
+                        del_cmd = "CONF:SETUP:FILE:DELETE " + file_cnt.ToString() + index_list + "\n";
                         if (file_cnt > 0)
-                            rmt.query_remote_cmd(rmt.rwcSock1, nfsize);
+                            rmt.query_remote_cmd(rmt.rwcSock1, del_cmd);
                     }
 
                     string rcvs = "";
@@ -720,7 +720,7 @@ namespace LORDENIA {
                 gtimer_dl_elapsed_en = 1;
                 rwc.Dlg_SetPrgBar(PROG_FACTORY_FILE, 0);
                 rwc.Dlg_SetPrgBar(PROG_FACTORY_FILE_TOTAL, 0);
-                int override_flg = 0;
+                int skip_flg = 0;
                 timer_dl_elapsed.Start();
                 for (i = 0; i < LST_SVR_FILES.SelectedItems.Count; i++) {
                     if (gStopFactFileDn_flag == 1)
@@ -735,9 +735,9 @@ namespace LORDENIA {
                     // This throws if the item text does not start with a number before "MB".
                     // Nothing in this method catches it.
                     double f_size_tmp = double.Parse(Regex.Split(LST_SVR_FILES.SelectedItems[i].ToString(), "MB")[0].Replace(" ", ""));
-                    override_flg = 0;
+                    skip_flg = 0;
                     if (CK_OW_FILES.Checked) {
-                        override_flg = 0;
+                        skip_flg = 0;
                     }
                     else {
                         string[] files_in_pc = Directory.GetFiles(TB_CUR_PATH.Text);
@@ -761,20 +761,20 @@ namespace LORDENIA {
                                         // MB, equals the listed size. For example, a
                                         // 5,242,880-byte file gives 5.000, which matches a listing
                                         // of "5.000 MB".
-                                        override_flg = (f_size_tmp != double.Parse(f_size_tmp_string)) ? 0 : 1;
+                                        skip_flg = (f_size_tmp != double.Parse(f_size_tmp_string)) ? 0 : 1;
                                         break;
                                     }
                                     else if (CK_SKIP_DOWN_DIFF_SIZED_FILE.Checked) {
                                         // With the skip option, the result matches the
                                         // size-differs branch: equal rounded size means skip (1),
                                         // any difference means download (0).
-                                        override_flg = (f_size_tmp == double.Parse(f_size_tmp_string)) ? 1 : 0;
+                                        skip_flg = (f_size_tmp == double.Parse(f_size_tmp_string)) ? 1 : 0;
                                         break;
                                     }
                                     else {
                                         // With neither size option checked, any local file with
                                         // the same name counts as present and is skipped.
-                                        override_flg = 1;
+                                        skip_flg = 1;
                                         break;
                                     }
                                 }
@@ -784,7 +784,7 @@ namespace LORDENIA {
                     if (stopped)
                         break;
 
-                    if (override_flg != 1) {
+                    if (skip_flg != 1) {
                         LB_CUR_FACT_FILE.Text = fname + " " + f_size_tmp.ToString() + " MB";
                         gCurFactFile = i + 1;
                         string url = FTP_FILE_SVR_PATH + fname;

@@ -49,7 +49,7 @@ namespace LORDENIA
 
             SetText(LB_FDISK_TOT_SIZE, LB_FDISK_TOT_SIZE.ForeColor, "Free:" + free_size.ToString("F2") + " GB");
 
-            key_val = rmt.query_remote_cmd( rmt.CMD_2010M_RDS_CONF_TOTAL_SIZE );
+            key_val = rmt.query_remote_cmd( rmt.CMD_2010M_FDISK_READ_TOTAL );
 
             key_val = key_val.Replace("\n", "").Replace("r", "");
             try
@@ -610,9 +610,9 @@ namespace LORDENIA
         {
             int NAME_COLUMN_IDX = 0;
             int SIZE_COLUMN_IDX = 1;
-            int RATE_COLOUM_IDX = 2;
+            int INDEX_COLUMN_IDX = 2;
 
-            string f_name, fsize_str;
+            string f_name, index_str;
             long f_size;
             string res;
 
@@ -621,13 +621,13 @@ namespace LORDENIA
             try
             {
 
-                // Grid columns are name, size in bytes, then rate. A row matches when its name,
-                // cut to the target's length, equals the target. This is a prefix match, so the
-                // first row that starts with the target wins.
+                // Grid columns are name, size in bytes, then device index. A row matches when its
+                // name, cut to the target's length, equals the target. This is a prefix match, so
+                // the first row that starts with the target wins.
                 for (int row = 0; row < GRID_RWC_FLIST_BACKUP.Rows.Count; row++)
                 {
                     f_name = GRID_RWC_FLIST_BACKUP.Rows[row].Cells[NAME_COLUMN_IDX].Value.ToString();
-                    fsize_str = GRID_RWC_FLIST_BACKUP.Rows[row].Cells[RATE_COLOUM_IDX].Value.ToString();
+                    index_str = GRID_RWC_FLIST_BACKUP.Rows[row].Cells[INDEX_COLUMN_IDX].Value.ToString();
                     if (target_name.Length < f_name.Length)
                     {
                         f_name = f_name.Substring(0, target_name.Length);
@@ -636,11 +636,11 @@ namespace LORDENIA
                     if (target_name == f_name)
                     {
                         f_size = Int64.Parse(GRID_RWC_FLIST_BACKUP.Rows[row].Cells[SIZE_COLUMN_IDX].Value.ToString());
-                        // The result is "size MB", a tab, the rate, a tab, then the name. 3145728
-                        // bytes gives "   3.000 MB". The caller splits this on tabs. Any
+                        // The result is "size MB", a tab, the device index, a tab, then the name.
+                        // 3145728 bytes gives "   3.000 MB". The caller splits this on tabs. Any
                         // exception, such as an empty cell, returns "".
                         res = string.Format("{0,8} MB \t", ((f_size / 1024.0 / 1024.0).ToString("F3")));
-                        res += fsize_str + "\t" + f_name;
+                        res += index_str + "\t" + f_name;
                         return res;
                     }
                 }
@@ -657,9 +657,9 @@ namespace LORDENIA
         {
             string r_fname, l_fname, fsz_str;
             string[] fsz_str_spl;
-            string old_file_sz_str, fname_str;
+            string old_file_sz_str, dev_index;
 
-            string del_rwc_tx_files, del_no, fname_no;
+            string del_rwc_tx_files, del_cmd, fname_no;
             
             rwc.Dlg_Enable(TB_CUR_PATH, false);
             disable_form();
@@ -711,7 +711,7 @@ namespace LORDENIA
 
                     del_rwc_tx_files = "";
                     fname_no = "";
-                    fname_str = ""; ;
+                    dev_index = ""; ;
                     for (i = 0; i < LST_PC_FILES.SelectedItems.Count; i++)
                     {
                         if (!rmt.g_bDownThreadAlive)
@@ -729,7 +729,7 @@ namespace LORDENIA
                         r_fname = TB_CUR_PATH.Text + "\\" + l_fname;
                         fsz_str_spl = System.Text.RegularExpressions.Regex.Split(get_fsize_from_rwc_file_bk(l_fname), "\t");
 
-                            old_file_sz_str = ""; fname_str = "";
+                            old_file_sz_str = ""; dev_index = "";
                         if (CK_OW_FILES.Checked)
                         {
                             new_n_same[i] = 0;
@@ -737,7 +737,7 @@ namespace LORDENIA
                         if (fsz_str_spl.Length > 1)
                         {
                             old_file_sz_str = fsz_str_spl[0].Trim();
-                            fname_str = fsz_str_spl[1].Replace("\n", "").Replace("\t", "").Trim();
+                            dev_index = fsz_str_spl[1].Replace("\n", "").Replace("\t", "").Trim();
                         }
                         // A file already on the device is compared by its MB string against the PC
                         // list's size column. Overwrite always replaces it. Otherwise an equal
@@ -781,19 +781,20 @@ namespace LORDENIA
                         if (dup_n_del[i] == 1)
                         {
                             del_cntr++;
-                            del_rwc_tx_files += " " + fname_str;
+                            del_rwc_tx_files += " " + dev_index;
                             fname_no = fname_no + l_fname + "\n";
                         }
                     }
                     if (!stopped)
                     {
                         // Every delete goes in one command: the count, then the space-separated
-                        // names. The device list is re-read only when something was deleted.
-                        del_no = "CONF:SETUP:FILE:DELETE " + del_cntr.ToString() + del_rwc_tx_files + "\n";
+                        // device indexes. The device list is re-read only when something was
+                        // deleted.
+                        del_cmd = "CONF:SETUP:FILE:DELETE " + del_cntr.ToString() + del_rwc_tx_files + "\n";
 
                         if (del_cntr > 0)
                         {
-                            rmt.query_remote_cmd(rmt.rwcSock1, del_no);
+                            rmt.query_remote_cmd(rmt.rwcSock1, del_cmd);
                             run_dorribex_flist_thr();
                         }
                         Invoke(new Action(LST_RWC_FLIST.Items.Clear));
@@ -871,7 +872,7 @@ namespace LORDENIA
             rmt.query_remote_cmd(rmt.rwcSock1, ( "CONF:SETUP:FILE:DOWNLOAD OFF\n" ));
         }
 
-        private string get_fname_from_list(string fname)
+        private string get_fname_from_list(string list_item)
         {
             try
             {
@@ -879,7 +880,7 @@ namespace LORDENIA
 
                 // List entries are tab-separated. The file name is the last field and the size the
                 // first.
-                fw_spl = System.Text.RegularExpressions.Regex.Split(fname, "\t");
+                fw_spl = System.Text.RegularExpressions.Regex.Split(list_item, "\t");
                 if (fw_spl.Length > 0)
                 {
                     return fw_spl[fw_spl.Length - 1];
@@ -892,13 +893,13 @@ namespace LORDENIA
             }
         }
 
-        private string get_fsize_from_list(string fname)
+        private string get_fsize_from_list(string list_item)
         {
             try
             {
                 string[] fw_spl;
 
-                fw_spl = System.Text.RegularExpressions.Regex.Split(fname, "\t");
+                fw_spl = System.Text.RegularExpressions.Regex.Split(list_item, "\t");
                 if (fw_spl.Length > 0)
                 {
                     return fw_spl[0];
@@ -914,7 +915,7 @@ namespace LORDENIA
 
         private void timer_prog_Tick(object sender, EventArgs e)
         {
-            int g_cur_cnts_file;
+            int total_percent;
 
             // While idle, the PC file list is refreshed about every 11th tick, unless an FTP
             // download is pending or a warning panel is showing.
@@ -943,8 +944,8 @@ namespace LORDENIA
                 LB_STRM_PERCENT_TEXT.Text = rmt.fxDnProg.ToString("F1") + "%";
                 // Whole-job percent is files done over files selected, capped at 100. An empty
                 // selection would divide by zero.
-                g_cur_cnts_file = (gCurCntsFile * 100 / LST_PC_FILES.SelectedItems.Count) < 100 ? (gCurCntsFile * 100 / LST_PC_FILES.SelectedItems.Count) : 100;
-                rwc.Dlg_SetPrgBar(PROG_CNTS_FILE_TOTAL, g_cur_cnts_file);
+                total_percent = (gCurCntsFile * 100 / LST_PC_FILES.SelectedItems.Count) < 100 ? (gCurCntsFile * 100 / LST_PC_FILES.SelectedItems.Count) : 100;
+                rwc.Dlg_SetPrgBar(PROG_CNTS_FILE_TOTAL, total_percent);
 
             if (rmt.g_bDownThreadAlive)
             {

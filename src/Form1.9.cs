@@ -544,9 +544,9 @@ namespace LORDENIA
 				LB_STATUS_BAR.Text = "Screen Capture thru LAN" + "\n";
 				rwc.Dlg_SetPrgBar(PROG_BAR, 0);
 				//foldselect
-				SaveFileDialog foldBr = new SaveFileDialog();
-				foldBr.Filter = "Bitmap File|*.bmp";
-				foldBr.Title = "folder select for screen capture";
+				SaveFileDialog saveDlg = new SaveFileDialog();
+				saveDlg.Filter = "Bitmap File|*.bmp";
+				saveDlg.Title = "folder select for screen capture";
 				DialogResult fileSave_result;
 				if (CK_NOT_ASK_PIC_NAME.Checked == true)
 				{
@@ -561,28 +561,28 @@ namespace LORDENIA
 					// buffer saved below.
 					if (LB_EQP_1.Text.Contains("2010C"))
 					{
-						foldBr.FileName = TB_PIC_PATH.Text + "\\" + "DORRIBEX2010C_" + tmp_now + ".bmp";
+						saveDlg.FileName = TB_PIC_PATH.Text + "\\" + "DORRIBEX2010C_" + tmp_now + ".bmp";
 					}
 					else
 					{
-						foldBr.FileName = TB_PIC_PATH.Text + "\\" + "DORRIBEX2010B_" + tmp_now + ".bmp";
+						saveDlg.FileName = TB_PIC_PATH.Text + "\\" + "DORRIBEX2010B_" + tmp_now + ".bmp";
 					}
 				}
 				else
-					fileSave_result = foldBr.ShowDialog();
+					fileSave_result = saveDlg.ShowDialog();
 
 				if (fileSave_result == DialogResult.OK)
 				{
-					string foldPath = foldBr.FileName;
+					string filePath = saveDlg.FileName;
 					// Mono's native Bitmap.Save takes '\' literally (MONO_IOMAP does not reach it).
-					foldBr.FileName = foldPath.Replace('\\', Path.DirectorySeparatorChar);
+					saveDlg.FileName = filePath.Replace('\\', Path.DirectorySeparatorChar);
 					if (LB_EQP_1.Text.Contains("2010C"))
 					{
 						// The 2010C model uses img_data2; every other model uses img_data1.
 						using (MemoryStream ms = new MemoryStream(img_data2))
 						{
 							Bitmap bmpTest = new Bitmap(ms);
-							bmpTest.Save(foldBr.FileName);
+							bmpTest.Save(saveDlg.FileName);
 						}
 					}
 					else
@@ -590,7 +590,7 @@ namespace LORDENIA
 						using (MemoryStream ms = new MemoryStream(img_data1))
 						{
 							Bitmap bmpTest = new Bitmap(ms);
-							bmpTest.Save(foldBr.FileName);
+							bmpTest.Save(saveDlg.FileName);
 						}
 					}
 				}

@@ -1468,7 +1468,7 @@ namespace LORDENIA
             CB_DAB_CH.Text = CB_DAB_CH.Items[CB_DAB_CH.SelectedIndex].ToString();
 
             int y;
-            int xw, yw, h;
+            int grp_top, grp_width, grp_height;
             try
             {
                 // Assigning DataSource to the combo boxes below selects their first item and
@@ -1711,24 +1711,24 @@ namespace LORDENIA
 
             y = 84;
 
-            h = 84;
+            grp_height = 84;
             // The AM groups below reuse the same height of 84, width of 340 and Y of 100 as the FM
             // groups, so both sets line up.
-            xw = 100;
-            yw = 340;
+            grp_top = 100;
+            grp_width = 340;
 
-            rwc.Dlg_Size(GRB_FM1_STEREO_PARAMS, new System.Drawing.Size(yw, h));
-            rwc.Dlg_Size(GRB_FM1_FILE_PARAMS, new System.Drawing.Size(yw, h));
-            rwc.Dlg_Size(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Size(yw, h));
-            rwc.Dlg_Size(GRB_FM1_MONO_PARAMS, new System.Drawing.Size(yw, h));
+            rwc.Dlg_Size(GRB_FM1_STEREO_PARAMS, new System.Drawing.Size(grp_width, grp_height));
+            rwc.Dlg_Size(GRB_FM1_FILE_PARAMS, new System.Drawing.Size(grp_width, grp_height));
+            rwc.Dlg_Size(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Size(grp_width, grp_height));
+            rwc.Dlg_Size(GRB_FM1_MONO_PARAMS, new System.Drawing.Size(grp_width, grp_height));
 
-            // yw (340) is used here as the X coordinate and xw (100) as the Y coordinate. Only the
-            // Y of 100 survives, because the centring calls below replace X but read Location.Y
-            // back. Keep these calls above the centring calls.
-            rwc.Dlg_Location(GRB_FM1_STEREO_PARAMS, new System.Drawing.Point(yw, xw));
-            rwc.Dlg_Location(GRB_FM1_FILE_PARAMS, new System.Drawing.Point(yw, xw));
-            rwc.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Point(yw, xw));
-            rwc.Dlg_Location(GRB_FM1_MONO_PARAMS, new System.Drawing.Point(yw, xw));
+            // grp_width (340) is used here as the X coordinate and grp_top (100) as the Y
+            // coordinate. Only the Y of 100 survives, because the centring calls below replace X
+            // but read Location.Y back. Keep these calls above the centring calls.
+            rwc.Dlg_Location(GRB_FM1_STEREO_PARAMS, new System.Drawing.Point(grp_width, grp_top));
+            rwc.Dlg_Location(GRB_FM1_FILE_PARAMS, new System.Drawing.Point(grp_width, grp_top));
+            rwc.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Point(grp_width, grp_top));
+            rwc.Dlg_Location(GRB_FM1_MONO_PARAMS, new System.Drawing.Point(grp_width, grp_top));
 
             // This centres each group horizontally in PN_FM and keeps the Y set just above. With a
             // 470-wide PN_FM and a 340-wide group, X = 470/2 − 340/2 = 235 − 170 = 65. Integer
@@ -1738,13 +1738,13 @@ namespace LORDENIA
             rwc.Dlg_Location(GRB_FM1_SWEEP_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_SWEEP_PARAMS.Size.Width / 2, GRB_FM1_SWEEP_PARAMS.Location.Y));
             rwc.Dlg_Location(GRB_FM1_MONO_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_MONO_PARAMS.Size.Width / 2, GRB_FM1_MONO_PARAMS.Location.Y));
 
-            rwc.Dlg_Size(GRB_AM1_FILE_PARAMS, new System.Drawing.Size(yw, h));
-            rwc.Dlg_Size(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Size(yw, h));
-            rwc.Dlg_Size(GRB_AM1_MONO_PARAMS, new System.Drawing.Size(yw, h));
+            rwc.Dlg_Size(GRB_AM1_FILE_PARAMS, new System.Drawing.Size(grp_width, grp_height));
+            rwc.Dlg_Size(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Size(grp_width, grp_height));
+            rwc.Dlg_Size(GRB_AM1_MONO_PARAMS, new System.Drawing.Size(grp_width, grp_height));
 
-            rwc.Dlg_Location(GRB_AM1_FILE_PARAMS, new System.Drawing.Point(yw, xw));
-            rwc.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Point(yw, xw));
-            rwc.Dlg_Location(GRB_AM1_MONO_PARAMS, new System.Drawing.Point(yw, xw));
+            rwc.Dlg_Location(GRB_AM1_FILE_PARAMS, new System.Drawing.Point(grp_width, grp_top));
+            rwc.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Point(grp_width, grp_top));
+            rwc.Dlg_Location(GRB_AM1_MONO_PARAMS, new System.Drawing.Point(grp_width, grp_top));
 
             rwc.Dlg_Location(GRB_AM1_FILE_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_AM1_FILE_PARAMS.Size.Width / 2, GRB_FM1_FILE_PARAMS.Location.Y));
             rwc.Dlg_Location(GRB_AM1_SWEEP_PARAMS, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_AM1_SWEEP_PARAMS.Size.Width / 2, GRB_AM1_SWEEP_PARAMS.Location.Y));
@@ -1752,7 +1752,7 @@ namespace LORDENIA
 
             // The RDS file group takes the same 340 width but keeps its designer height. Its X
             // centres a 340-wide box in PN_FM.
-            rwc.Dlg_Size(GRB_RDS1_FILE, new System.Drawing.Size(yw, GRB_RDS1_FILE.Size.Height));
+            rwc.Dlg_Size(GRB_RDS1_FILE, new System.Drawing.Size(grp_width, GRB_RDS1_FILE.Size.Height));
 
             rwc.Dlg_Location(GRB_RDS1_FILE, new System.Drawing.Point(PN_FM.Size.Width / 2 - GRB_FM1_FILE_PARAMS.Size.Width / 2, GRB_RDS1_FILE.Location.Y));
 

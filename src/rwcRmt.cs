@@ -165,7 +165,7 @@ namespace LORDENIA
         /// Free and total storage as an integer (KiB on 2010C/M, MiB on 2010B).
         /// </summary>
         public readonly string CMD_2010M_FDSIK_READ_FREE = "READ:SETUP:INFO:SD_FREE?";
-        public readonly string CMD_2010M_RDS_CONF_TOTAL_SIZE = "READ:SETUP:INFO:SD_TOTAL?";
+        public readonly string CMD_2010M_FDISK_READ_TOTAL = "READ:SETUP:INFO:SD_TOTAL?";
 
         /// <summary>
         /// Binary file transfer on unit 1 (little-endian: u16 command, u16 datagram length).
