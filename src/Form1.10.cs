@@ -17,8 +17,7 @@ namespace LORDENIA
         /// </summary>
         private void show_drm_mrr_setup(int idx)
         {
-            Color color = new Color();
-            color = Color.Blue;
+            Color color = Color.Blue;
 
             if (idx == IMAGE_7_4)
             {
@@ -239,11 +238,7 @@ namespace LORDENIA
                 }
             }
 
-            // Assigning the bitmap to a PictureBox and reading it back returns the same instance;
-            // no copy is made.
-            PictureBox pb = new PictureBox();
-            pb.Image = bmp;
-            return pb.Image;
+            return bmp;
 
         }
 

@@ -243,7 +243,7 @@ namespace LORDENIA
                     try
                     {
                         // An unparsable reply leaves gSwVer at its previous value.
-                        double d = Double.Parse(sw_ver);
+                        Double.Parse(sw_ver);
                         valid_sw_ver = 1;
                     }
                     catch

@@ -818,7 +818,7 @@ namespace LORDENIA
         /// </summary>
         double[] myWindowing(double[] data)
         {
-            double pi = 3.1415926535897932384626433832795;
+            double pi = Math.PI;
             if (CB_ADO_WINDOW.Text.Equals("FLATTOP"))
             {
                 double a0 = 0.21557895;

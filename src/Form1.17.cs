@@ -18,7 +18,7 @@ namespace LORDENIA
             rmt.query_remote_cmd(rmt.rwcSock1, "KEY:POWER\n");
             if (LB_EQP_1.Text.Contains("2010B"))
                 rmt.gScrMode = rmt.query_remote_int(rmt.rwcSock1, "READ:KEY_MODE?\n");
-            show_screen((PictureBox)PB_SCREEN);
+            show_screen(PB_SCREEN);
 
         }
 
@@ -27,7 +27,7 @@ namespace LORDENIA
             rmt.query_remote_cmd(rmt.rwcSock1, "KEY:ENTER\n");
             if (LB_EQP_1.Text.Contains("2010B"))
                 rmt.gScrMode = rmt.query_remote_int(rmt.rwcSock1, "READ:KEY_MODE?\n");
-            show_screen((PictureBox)PB_SCREEN);
+            show_screen(PB_SCREEN);
         }
 
         private void BT_SAVE_Click(object sender, EventArgs e)
@@ -38,7 +38,7 @@ namespace LORDENIA
             rmt.query_remote_cmd(rmt.rwcSock1, "KEY:POWER\n");
             if (LB_EQP_1.Text.Contains("2010B"))
                 rmt.gScrMode = rmt.query_remote_int(rmt.rwcSock1, "READ:KEY_MODE?\n");
-            show_screen((PictureBox)PB_SCREEN);
+            show_screen(PB_SCREEN);
 
         }
 
@@ -48,7 +48,7 @@ namespace LORDENIA
             rmt.query_remote_cmd(rmt.rwcSock1, "KEY:FREQ\n");
             if (LB_EQP_1.Text.Contains("2010B"))
                 rmt.gScrMode = rmt.query_remote_int(rmt.rwcSock1, "READ:KEY_MODE?\n");
-            show_screen((PictureBox)PB_SCREEN);
+            show_screen(PB_SCREEN);
         }
 
         private void CHR_AUDIO_SIGNAL_MouseWheel(object sender, MouseEventArgs e)

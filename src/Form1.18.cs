@@ -273,33 +273,28 @@ namespace LORDENIA
         /// </summary>
         private void TR_MDI_PROC_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackBar myHandle = (TrackBar)sender;
-            Trk_file_start(myHandle);
+            Trk_file_start((TrackBar)sender);
         }
 
         private void TR_ETI_PROC_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackBar myHandle = (TrackBar)sender;
-            Trk_file_start(myHandle);
+            Trk_file_start((TrackBar)sender);
         }
 
         private void TRK_RDS_START_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackBar myHandle = (TrackBar)sender;
-            Trk_file_start(myHandle);
+            Trk_file_start((TrackBar)sender);
         }
 
         private void TRK_FM_WAVE_START_MouseUp(object sender, MouseEventArgs e)
         {
-            TrackBar myHandle = (TrackBar)sender;
-            Trk_file_start(myHandle);
+            Trk_file_start((TrackBar)sender);
         }
 
         private void TRK_AM_WAVE_START_MouseUp(object sender, MouseEventArgs e)
         {
             myDebug_msg("TRK_AM_WAVE_START_MouseUp");
-            TrackBar myHandle = (TrackBar)sender;
-            Trk_file_start(myHandle);
+            Trk_file_start((TrackBar)sender);
         }
 
         private void TR_ETI_PROC_Scroll(object sender, EventArgs e)

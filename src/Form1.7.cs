@@ -450,8 +450,7 @@ namespace LORDENIA {
 
             int i = 0;
             DialogResult dr;
-            ListBox fileListBox = new ListBox();
-            fileListBox = LST_RWC_FLIST;
+            ListBox fileListBox = LST_RWC_FLIST;
             if (fileListBox.SelectedItems.Count > 0) {
                 if (gDel_rwc_files_mode == 1) {
                     dr = DialogResult.Yes;
@@ -573,8 +572,7 @@ namespace LORDENIA {
                 myDebug_msg(gStopFactFileDn_flag.ToString() + "\n" + e.BytesReceived.ToString() + "\n");
                 double bytesin = e.BytesReceived;
                 double totalbytes = e.TotalBytesToReceive;
-                double clacp = (bytesin / totalbytes * 100);
-                gFtpFileDlPercent = (int)clacp;
+                gFtpFileDlPercent = (int)(bytesin / totalbytes * 100);
                 // The percent is clamped to 100 before it reaches the label and the progress bar.
                 gFtpFileDlPercent = (gFtpFileDlPercent < 100) ? gFtpFileDlPercent : 100;
 

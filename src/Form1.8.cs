@@ -120,9 +120,7 @@ namespace LORDENIA
             // The connect button still reads CONNECT while no device is connected.
             if (BT_CONNECT_1.Text.Equals("CONNECT"))
             {
-                string msg;
-                msg = "Please, connect a RWC2010 first";
-                MessageBox.Show(msg);
+                MessageBox.Show("Please, connect a RWC2010 first");
                 return;
             }
 

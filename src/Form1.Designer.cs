@@ -178,7 +178,7 @@ namespace LORDENIA
                 LB_MRR_WANT_POW.Text = want_lev.ToString("F0");
 
             if (want_bw.Length > 0)
-                LB_MRR_WANT_BW.Text = want_bw.ToString();
+                LB_MRR_WANT_BW.Text = want_bw;
 
 
             if (unw1_freq > -1000)
@@ -188,7 +188,7 @@ namespace LORDENIA
                 LB_MRR_UNWANT_1_POW.Text = unw1_lev.ToString("F0");
 
             if (unw1_bw.Length > 0)
-                LB_MRR_UNWANT_1_BW.Text = unw1_bw.ToString();
+                LB_MRR_UNWANT_1_BW.Text = unw1_bw;
 
 
             if (unw2_freq > -1000)
@@ -198,7 +198,7 @@ namespace LORDENIA
                 LB_MRR_UNWANT_2_POW.Text = unw2_lev.ToString("F0");
 
             if (unw2_bw.Length > 0)
-                LB_MRR_UNWANT_2_BW.Text = unw2_bw.ToString();
+                LB_MRR_UNWANT_2_BW.Text = unw2_bw;
 
         }
 

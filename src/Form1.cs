@@ -1467,7 +1467,6 @@ namespace LORDENIA
             // matches the selection.
             CB_DAB_CH.Text = CB_DAB_CH.Items[CB_DAB_CH.SelectedIndex].ToString();
 
-            int y;
             int grp_top, grp_width, grp_height;
             try
             {
@@ -1708,8 +1707,6 @@ namespace LORDENIA
             BT_MRR_7_7_TREE.BackColor = myBgColor;
             BT_MRR_7_8_TREE.BackColor = myBgColor;
             BT_MRR_7_9_TREE.BackColor = myBgColor;
-
-            y = 84;
 
             grp_height = 84;
             // The AM groups below reuse the same height of 84, width of 340 and Y of 100 as the FM

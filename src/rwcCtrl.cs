@@ -461,7 +461,7 @@ namespace LORDENIA
                 {
                     // A fresh Size is built from the parts; since Size is a struct, this assigns
                     // the same value as sz.
-                    ctrl.Size = new Size(sz.Width, sz.Height);
+                    ctrl.Size = sz;
                 }
             }
             catch
@@ -483,7 +483,7 @@ namespace LORDENIA
                 }
                 else
                 {
-                    ctrl.Location = new Point(loc.X, loc.Y);
+                    ctrl.Location = loc;
                 }
             }
             catch
