@@ -405,7 +405,7 @@ namespace LORDENIA
         {
             // The mode and the thread flag are set before the connection check, so they change
             // even when the method returns early.
-            gFdownMode = 1;
+            gFdownMode = FDOWN_MODE_PC_2_DORRIBEX;
 
             rmt.g_bDownThreadAlive = false;
 

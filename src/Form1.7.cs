@@ -915,7 +915,7 @@ namespace LORDENIA {
             }
             // The duplicate count must be computed before the warning panel opens, because the
             // panel's labels and overwrite options come from it.
-            gFdownMode = 0;
+            gFdownMode = FDOWN_MODE_FTP_2_PC;
             get_duplicated_file_nums_btw_list(LST_SVR_FILES, LST_PC_FILES, 0);
             update_files_info(LST_SVR_FILES, LB_FINFO_SVR_FILES, 0);
             // The info is set with the previous downloading_mode value, before it is set to 0
