@@ -66,8 +66,8 @@ namespace LORDENIA
         byte[]   tmc_rx_buff = new byte[1024];
 
         /// <summary>
-        /// The values 1 to 5 follow sections 7.5 to 7.9 in order. Section 7.4 has no constant of
-        /// its own.
+        /// The values 1 to 5 follow sections 7.5 to 7.9 in order. Section 7.4's IMAGE_7_4 (88) is
+        /// declared with the other fields.
         /// </summary>
         int IMAGE_7_5 = 1;
         int IMAGE_7_6 = 2;

@@ -1,5 +1,5 @@
 // Stand-in for the radio test signal generator (a device that can't be had here).
-// One Unit answers the UDP protocol of shared/specs/rmt.md §2-5 on one ip:port: text commands
+// One Unit answers the program's UDP protocol on one ip:port: text commands
 // (CONF stores, READ answers, KEY/EXEC act), the binary screen, audio and file exchanges.
 // It simulates only what the program's callers read.
 using System;
@@ -29,13 +29,13 @@ namespace Instrument
         // The bytes of the last whole stream pass (FILE_BEGIN kind 1 .. FILE_END), from its first offset on.
         public byte[] Streamed { get; private set; }
 
-        // Key modes, numbered as the program's rmt.KEY_MODE_* (spec §1.4).
+        // Key modes, numbered as the program's rmt.KEY_MODE_*.
         const int NORMAL = 0, POPUP = 1, MAIN_MENU = 2, INFO = 3, INFO_POPUP = 4;
         const long CAPACITY = 4L << 30;     // fixed storage size: 4 GiB
         const int CHUNK = 2046;             // screen payload per datagram (datagram <= 2047 bytes)
         static readonly CultureInfo IC = CultureInfo.InvariantCulture;
 
-        // Plain defaults for the queries the program parses (spec §5.3), keyed by path without CONF:/READ:.
+        // Plain defaults for the queries the program parses, keyed by path without CONF:/READ:.
         static readonly Dictionary<string, string> Defaults = new Dictionary<string, string>
         {
             { "SETUP:FREQUENCY", "88.1" }, { "SETUP:POWER", "-10.0" }, { "SETUP:RF", "ON" }, { "SETUP:FILE:DOWNLOAD", "OFF" },
@@ -145,7 +145,7 @@ namespace Instrument
             }
         }
 
-        // ---------------------------------------------------------------- text commands (spec §2, §5)
+        // ---------------------------------------------------------------- text commands
 
         string Text(string line)
         {
@@ -186,7 +186,7 @@ namespace Instrument
             return null;    // other commands (*SAVE, *RECALL, EXEC:...) take no reply
         }
 
-        // numbers end in "\n", words don't (spec §2.4)
+        // numbers end in "\n", words don't
         static string Reply(string v)
         {
             if (v == "NAK") return "NAK\n";
@@ -246,7 +246,7 @@ namespace Instrument
             if (path == "SETUP:FILE:FORMAT_STATUS") return DateTime.Now < formatBusyUntil ? "BUSY" : "DONE";
             if (path.StartsWith("SETUP:INFO:") && (path.Contains("FREE") || path.Contains("TOTAL")))
             {
-                // KiB on 2010C/M, MiB on 2010B (spec §4.5)
+                // KiB on 2010C/M, MiB on 2010B
                 long unit = Model == "2010B" ? 1L << 20 : 1L << 10;
                 long used = Files().Sum(f => new FileInfo(Path.Combine(Folder, f)).Length);
                 return ((path.Contains("FREE") ? Math.Max(CAPACITY - used, 0) : CAPACITY) / unit).ToString(IC);
@@ -287,7 +287,7 @@ namespace Instrument
                 if (f.Length > 0 && File.Exists(Path.Combine(Folder, f))) File.Delete(Path.Combine(Folder, f));
         }
 
-        // Front-panel keys drive the key-mode state machine of spec §5.3. key keeps its case for the screen.
+        // Front-panel keys drive the key-mode state machine. key keeps its case for the screen.
         string Key(string key, string K, string[] args)
         {
             lastKey = key + (args.Length > 0 ? " " + string.Join(" ", args) : "");
@@ -309,7 +309,7 @@ namespace Instrument
             return K == "?" ? "OK" : null;  // the '?' key: its header ends in '?', so the caller waits
         }
 
-        // ---------------------------------------------------------------- binary commands (spec §3.2, §3.5, §4.2)
+        // ---------------------------------------------------------------- binary commands
 
         byte[] Binary(byte[] d, int n)
         {

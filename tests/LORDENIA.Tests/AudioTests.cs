@@ -8,7 +8,7 @@ using Xunit;
 
 namespace LORDENIA.Tests
 {
-    /// <summary>The audio analyzer (AUDIO ANALYZER tab, issue 19).</summary>
+    /// <summary>The audio analyzer (AUDIO ANALYZER tab).</summary>
     public class AudioTests
     {
         // The points a series was bound to (the chart stand-in keeps them in an internal array).

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace LORDENIA.Tests
 {
-    /// <summary>The 2010M player (ETI/MDI PLAYER tab, issue 18).</summary>
+    /// <summary>The 2010M player (ETI/MDI PLAYER tab).</summary>
     public class PlayerTests
     {
         // Stores a value on the stand-in the way any remote does: a CONF datagram.
