@@ -1,5 +1,5 @@
 // Stands in for the Exocortex.DSP library (not served by any registry): only the complex FFT the
-// audio analyzer calls (Form1.16.cs do_exo_fft), written here as a plain radix-2 FFT.
+// audio analyzer calls (Form1.PlayerAndAnalyzer.cs do_exo_fft), written here as a plain radix-2 FFT.
 using System;
 
 namespace Exocortex.DSP

@@ -1,6 +1,6 @@
 # Stand-in for the factory file server (ftp://files.example:30/..., FTP_FILE_SVR_PATH in src/Form1.cs).
 # Debian's python3-pyftpdlib serves <root> read-only on 127.0.0.1 for both user/password pairs the
-# program sends (src/Form1.11.cs and src/Form1.7.cs spell them differently).
+# program sends (src/Form1.ServerFiles.cs and src/Form1.FileJobs.cs spell them differently).
 # usage: /usr/bin/python3 ftp_server.py <port> <root>      (a port below 1024, e.g. 30, needs root)
 # The factory contents go in <root>/home/DORRIBEX2010B/Contents/ALL_FACTORY_CONTENTS/.
 import os, sys
