@@ -274,41 +274,29 @@ namespace LORDENIA
         private void scrip_thrd_1()
         {
             run_script_thread(rmt.rwcSock1, RTB_CTRL_PANEL_1, gRunning_Script_1_Flag);
-            this.Invoke((MethodInvoker)delegate
-            {
-                BT_RUN_SCRIPT_1.Text = "RUN";
-                set_btn_release_img(BT_RUN_SCRIPT_1);
-            });
+            SetText(BT_RUN_SCRIPT_1, BT_RUN_SCRIPT_1.ForeColor, "RUN");
+            set_btn_release_img(BT_RUN_SCRIPT_1);
             gRunning_Script_1_Flag = false;
         }
         private void scrip_thrd_2()
         {
             run_script_thread(rmt.rwcSock2, RTB_CTRL_PANEL_2, gRunning_Script_2_Flag);
-            this.Invoke((MethodInvoker)delegate
-            {
-                BT_RUN_SCRIPT_2.Text = "RUN";
-                set_btn_release_img(BT_RUN_SCRIPT_2);
-            });
+            SetText(BT_RUN_SCRIPT_2, BT_RUN_SCRIPT_2.ForeColor, "RUN");
+            set_btn_release_img(BT_RUN_SCRIPT_2);
             gRunning_Script_2_Flag = false;
         }
         private void scrip_thrd_3()
         {
             run_script_thread(rmt.rwcSock3, RTB_CTRL_PANEL_3, gRunning_Script_3_Flag);
-            this.Invoke((MethodInvoker)delegate
-            {
-                BT_RUN_SCRIPT_3.Text = "RUN";
-                set_btn_release_img(BT_RUN_SCRIPT_3);
-            });
+            SetText(BT_RUN_SCRIPT_3, BT_RUN_SCRIPT_3.ForeColor, "RUN");
+            set_btn_release_img(BT_RUN_SCRIPT_3);
             gRunning_Script_3_Flag = false;
         }
         private void scrip_thrd_4()
         {
             run_script_thread(rmt.rwcSock4, RTB_CTRL_PANEL_4, gRunning_Script_4_Flag);
-            this.Invoke((MethodInvoker)delegate
-            {
-                BT_RUN_SCRIPT_4.Text = "RUN";
-                set_btn_release_img(BT_RUN_SCRIPT_4);
-            });
+            SetText(BT_RUN_SCRIPT_4, BT_RUN_SCRIPT_4.ForeColor, "RUN");
+            set_btn_release_img(BT_RUN_SCRIPT_4);
             gRunning_Script_4_Flag = false;
         }
         /// <summary>
@@ -392,17 +380,14 @@ namespace LORDENIA
                 System.Threading.Thread.Sleep(100);
                 // The panel's button is found by comparing socket references, so two panels
                 // sharing the same socket object would update only the first matching button.
-                this.Invoke((MethodInvoker)delegate
-                {
-                    if (mySock == rmt.rwcSock1)
-                        set_btn_release_img(BT_RUN_SCRIPT_1);
-                    else if (mySock == rmt.rwcSock2)
-                        set_btn_release_img(BT_RUN_SCRIPT_2);
-                    else if (mySock == rmt.rwcSock3)
-                        set_btn_release_img(BT_RUN_SCRIPT_3);
-                    else if (mySock == rmt.rwcSock4)
-                        set_btn_release_img(BT_RUN_SCRIPT_4);
-                });
+                if (mySock == rmt.rwcSock1)
+                    set_btn_release_img(BT_RUN_SCRIPT_1);
+                else if (mySock == rmt.rwcSock2)
+                    set_btn_release_img(BT_RUN_SCRIPT_2);
+                else if (mySock == rmt.rwcSock3)
+                    set_btn_release_img(BT_RUN_SCRIPT_3);
+                else if (mySock == rmt.rwcSock4)
+                    set_btn_release_img(BT_RUN_SCRIPT_4);
             }
         }
 
