@@ -340,24 +340,15 @@ namespace LORDENIA
                             else
                                 sleep_value = "0";
 
-                            // A non-numeric or overflowing value skips the rest of this iteration,
-                            // including the 100 ms delay and the button image refresh.
-                            try
-                            {
-                                int.Parse(sleep_value);
-                            }
-                            catch (Exception)
-                            {
-                                continue;
-                            }
-
-                            // The value is in milliseconds. A negative number other than -1 makes
-                            // Thread.Sleep throw, and the line is then skipped like a non-numeric value.
+                            // The value is in milliseconds. A non-numeric or overflowing value, or
+                            // a negative one other than -1 that Thread.Sleep refuses, skips the rest
+                            // of this iteration, including the 100 ms delay and the button image
+                            // refresh.
                             try
                             {
                                 System.Threading.Thread.Sleep(int.Parse(sleep_value));
                             }
-                            catch (ArgumentOutOfRangeException)
+                            catch (Exception)
                             {
                                 continue;
                             }
