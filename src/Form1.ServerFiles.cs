@@ -101,8 +101,6 @@ namespace LORDENIA
                 }
                 sized_list_view = fileSize.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).ToList();
                 Invoke(new Action(() => LST_FTP_FSIZE.DataSource = sized_list_view));
-                ftpStreamReader.Close();
-                ftpResponse.Close();
 
                 SetText(TB_WAIT_UPDATING_MSG, TB_WAIT_UPDATING_MSG.ForeColor, "");
                 return shrt_list;
