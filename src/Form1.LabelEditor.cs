@@ -146,13 +146,13 @@ namespace LORDENIA
 				if (CB_LABELS_ATO_PROT.Text.Contains("SERVICE"))
 				{
 					cmdStr = "CONF:DRM:SERVICE:LABEL_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
+					set_drm_cond();
 				}
 				//stream
 				if (CB_LABELS_ATO_PROT.Text.Contains("TEXT"))
 				{
 					cmdStr = "CONF:DRM:STREAM:TEXT_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
+					set_drm_cond();
 				}
 			}
 			if (CB_PROTOCOL.Text.Contains("RDS"))
@@ -161,7 +161,7 @@ namespace LORDENIA
 				if (CB_PROTOCOL.Text.Contains("RDS") && CB_LABELS_ATO_PROT.Text.Contains("PS_NAME"))
 				{
 					cmdStr = "CONF:ANALOG:RDS:PS_NAME_HEX " + rwc.Dlg_GetNumVal(NUM_COMP_IDX).ToString();
-					set_dab_cond((int)rwc.Dlg_GetNumVal(NUM_COMP_IDX));
+					set_rds_cond();
 				}
 				//Radio text
 				if (CB_LABELS_ATO_PROT.Text.Contains("RT/RT+"))

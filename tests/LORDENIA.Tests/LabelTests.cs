@@ -50,6 +50,15 @@ namespace LORDENIA.Tests
                 app.Click("BT_SET_LABEL");
                 Assert.Equal(new[] { "CONF:DAB:SERVICE:CHAR_SET 2 UCS_2", "CONF:DAB:SERVICE:LABEL_HEX 2 00430061006600E9" }, TextSince(u, n, 2));
                 Assert.Equal(Color.White, app.Get<Button>("BT_SET_LABEL").BackColor);
+
+                // A DRM service label carries no DAB character set command.
+                Check(app, "RBT_DRM");
+                Check(app, "RB_TYPE_TEXT_1");   // SERVICE LABEL
+                app.Get<RichTextBox>("RTB_LABEL").Text = "Radio";
+                n = u.Log.Count;
+                app.Click("BT_SET_LABEL");
+                App.Pump(500);
+                Assert.Equal(new[] { "CONF:DRM:SERVICE:LABEL_HEX 0 526164696F" }, TextSince(u, n, 1));
             }
         }
 
