@@ -85,14 +85,24 @@ namespace LORDENIA
         {
             disable_form();
             // The format command is sent raw on the socket. Completion is then polled once per
-            // second until the status reply contains DONE. There is no timeout, so this runs on a
-            // worker thread.
+            // second until the status reply contains DONE, so this runs on a worker thread. Five
+            // unanswered polls in a row end the wait as a failure.
             rmt.query_remote_cmd(rmt.rwcSock1, "EXEC:SETUP:INFO:SD_FORMAT\n");
             int cnt = 1;
+            int no_reply_cnt = 0;
             while (true)
             {
                 Thread.Sleep(1000);
-                if (rmt.query_remote_cmd( "READ:SETUP:FILE:FORMAT_STATUS?" ).Contains("DONE")) break;
+                string status = rmt.query_remote_cmd( "READ:SETUP:FILE:FORMAT_STATUS?" );
+                if (status.Contains("DONE")) break;
+                no_reply_cnt = (status.Length == 0) ? no_reply_cnt + 1 : 0;
+                if (no_reply_cnt == 5)
+                {
+                    enable_form();
+                    hide_win(PN_FORMAT_SD_WIN);
+                    Invoke(new Action(() => MessageBox.Show("SD format failed: no reply from the RWC2010")));
+                    return;
+                }
                 // The dot count cycles with cnt % 4 as a progress animation; the last branch
                 // cannot be reached.
                 SetText(LB_SD_FORMAT_PER, LB_SD_FORMAT_PER.ForeColor, ((cnt % 4) == 0) ? "Formatting" :

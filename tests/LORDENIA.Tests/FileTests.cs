@@ -90,6 +90,12 @@ namespace LORDENIA.Tests
                 Assert.Empty(Directory.GetFiles(unit.Folder));
                 Assert.Empty(rwc.Items);
                 Assert.Equal(2, app.Messages.Count);
+
+                // A unit that stops answering during a format ends the wait with a message.
+                app.Click("BT_FORMAT_SD");
+                unit.Stop();
+                App.Until(() => app.Messages.Count == 4 && Idle(app), 30000);
+                Assert.Equal("SD format failed: no reply from the RWC2010", app.Messages[3]);
             }
         }
 
